@@ -1,0 +1,11 @@
+namespace IEEE1671.XSD2CodeDemo
+{
+    [System.Serializable]
+    [System.Xml.Serialization.XmlType(AnonymousType = true, Namespace = "urn:IEEE-1671:2010:HardwareCommon")]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.0.30319.233")]
+    public enum VersionIdentifierQualifier
+    {
+        Min,
+        Max,
+    }
+}

@@ -1,0 +1,68 @@
+namespace IEEE1671.XSDexeDemo.InstrumentDescription {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:IEEE-1671:2010:HardwareCommon")]
+    public class DriverUnified : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private DriverModule bit32Field;
+        
+        private DriverModule bit64Field;
+        
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
+        
+        public DriverModule Bit32 {
+            get {
+                return this.bit32Field;
+            }
+            set {
+                this.bit32Field = value;
+                this.RaisePropertyChanged("Bit32");
+            }
+        }
+        
+        public DriverModule Bit64 {
+            get {
+                return this.bit64Field;
+            }
+            set {
+                this.bit64Field = value;
+                this.RaisePropertyChanged("Bit64");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                System.ComponentModel.PropertyChangedEventHandler h = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler h0;
+                do {
+                    h0 = h;
+                    System.ComponentModel.PropertyChangedEventHandler h2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(h0, value)));
+                    h = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, h2, h0);
+                }
+                while ((h != h0));
+            }
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler h = this.propertyChangedHandler;
+                System.ComponentModel.PropertyChangedEventHandler h0;
+                do {
+                    h0 = h;
+                    System.ComponentModel.PropertyChangedEventHandler h2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(h0, value)));
+                    h = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, h2, h0);
+                }
+                while ((h != h0));
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler h = this.propertyChangedHandler;
+            if ((h != null)) {
+                h(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
