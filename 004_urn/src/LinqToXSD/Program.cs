@@ -7,8 +7,7 @@ namespace LinqToXSD
     using urn.IEEE.Item1671.Item2010.Common;
 
     /// <summary>
-    /// Demo driver for the typed instrument description classes. Main is empty, so neither demo
-    /// method runs unless it is called from there.
+    /// Demo driver for the typed instrument description classes. Main runs the demos.
     /// </summary>
     static class Program
     {
@@ -25,6 +24,9 @@ namespace LinqToXSD
         {
             var description = new InstrumentDescription();
 
+            // A new description has no children yet: add the two that are filled below.
+            description.Content.Identification = new ItemDescription.IdentificationLocalType();
+            description.Content.LegalDocuments = new urn.IEEE.Item1671.Item2010.HardwareCommon.HardwareItemDescription.LegalDocumentsLocalType();
             description.Content.Identification.ModelName = "PXI";
             description.Content.Identification.Version = "1.0";
 
@@ -47,6 +49,8 @@ namespace LinqToXSD
         [STAThread]
         static void Main()
         {
+            LinqToXSDLoadSaveDemo();
+            InstrumentDescriptionTest();
         }
     }
 }
