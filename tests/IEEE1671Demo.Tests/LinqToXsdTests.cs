@@ -89,7 +89,7 @@ namespace IEEE1671Demo.Tests
             PXI pxi = Assert.IsType<PXI>(description.Content.Buses.Bus.Single());
             Assert.Equal(0.3, pxi.DynamicCurrent.plus_33);
             Assert.True(pxi.SupportedClockSources.backplane);
-            Assert.Null(pxi.Untyped.Attribute("memorySize"));
+            Assert.Equal(256, pxi.memorySize);
         }
 
         [Fact]

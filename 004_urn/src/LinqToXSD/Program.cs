@@ -51,6 +51,7 @@ namespace LinqToXSD
         {
             LinqToXSDLoadSaveDemo();
             InstrumentDescriptionTest();
+            XSDexeDemo.Program.XSDexeLoadSaveDemo();
         }
     }
 }

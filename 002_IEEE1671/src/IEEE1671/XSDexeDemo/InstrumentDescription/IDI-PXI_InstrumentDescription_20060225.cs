@@ -320,6 +320,7 @@ namespace IEEE1671.XSDexeDemo.InstrumentDescription {
 
 namespace IEEE1671.XSDexeDemo.InstrumentDescription {
     using System.Xml.Serialization;
+    using InstrumentDescriptionType = IEEE1671_2011.InstrumentDescription.InstrumentDescriptionType;
     
 
     /// <remarks/>

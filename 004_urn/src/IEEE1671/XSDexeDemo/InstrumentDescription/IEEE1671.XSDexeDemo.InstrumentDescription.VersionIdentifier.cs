@@ -1,5 +1,6 @@
 namespace IEEE1671.XSDexeDemo.InstrumentDescription {
     using System.Xml.Serialization;
+    using VersionIdentifierQualifier = IEEE1671.XSD2CodeDemo.VersionIdentifierQualifier;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]

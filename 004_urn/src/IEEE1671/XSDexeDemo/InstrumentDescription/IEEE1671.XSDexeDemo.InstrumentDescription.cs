@@ -1,5 +1,7 @@
 namespace IEEE1671.XSDexeDemo.InstrumentDescription {
     using System.Xml.Serialization;
+    using LogicalOperator = IEEE1671_2011.Common.LogicalOperator;
+    using MaskOperator = IEEE1671_2011.Common.MaskOperator;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
