@@ -1,33 +1,27 @@
 // Stand-in for the LinqToXSD runtime: element wildcards and the content automaton that the
 // generated classes of wildcard types describe themselves with.
 using System.Collections.Generic;
-using System.Linq;
 using System.Xml.Linq;
 
 namespace Xml.Schema.Linq
 {
-    /// <summary>An xs:any namespace constraint: ##any, ##other, ##local, ##targetNamespace or a list of namespaces.</summary>
+    /// <summary>An xs:any namespace constraint: ##any, or ##other than the target namespace.</summary>
     public class WildCard
     {
         public static readonly WildCard DefaultWildCard = new WildCard("##any", "");
 
-        private readonly string[] namespaces;
+        private readonly string namespaces;
         private readonly string targetNamespace;
 
         public WildCard(string namespaces, string targetNamespace)
         {
-            this.namespaces = namespaces.Split(new[] { ' ' }, System.StringSplitOptions.RemoveEmptyEntries);
+            this.namespaces = namespaces;
             this.targetNamespace = targetNamespace;
         }
 
         internal bool Allows(XNamespace ns)
         {
-            return namespaces.Any(n =>
-                n == "##any"
-                || (n == "##other" && ns.NamespaceName != targetNamespace && ns != XNamespace.None)
-                || (n == "##local" && ns == XNamespace.None)
-                || (n == "##targetNamespace" && ns.NamespaceName == targetNamespace)
-                || n == ns.NamespaceName);
+            return namespaces == "##any" || (namespaces == "##other" && ns.NamespaceName != targetNamespace && ns != XNamespace.None);
         }
     }
 

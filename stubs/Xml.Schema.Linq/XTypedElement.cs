@@ -64,24 +64,20 @@ namespace Xml.Schema.Linq
         public void SetElement(XName name, object value)
         {
             XTypedElement typed = value as XTypedElement;
-            if (typed == null && !(value is XElement))
+            if (typed == null)
             {
                 SetElement(name, value, null);
                 return;
             }
-            XElement child = typed != null ? typed.Untyped : (XElement)value;
-            if (child.Parent == Untyped && child.Name == name)
+            if (typed.Untyped.Parent == Untyped && typed.Untyped.Name == name)
             {
                 return;
             }
-            child = AttachableElement(child, name);
+            XElement child = AttachableElement(typed.Untyped, name);
             ContentModel.Place(Untyped, child, false);
-            if (typed != null)
-            {
-                Type declared = null;
-                Meta.LocalElementsDictionary?.TryGetValue(name, out declared);
-                XTypedServices.MarkType(child, typed, declared);
-            }
+            Type declared = null;
+            Meta.LocalElementsDictionary?.TryGetValue(name, out declared);
+            XTypedServices.MarkType(child, typed, declared);
         }
 
         /// <summary>Writes a child of simple content; null removes it.</summary>

@@ -169,10 +169,6 @@ namespace Xml.Schema.Linq
                     return XmlConvert.ToString(flag);
                 case double number:
                     return XmlConvert.ToString(number);
-                case float number:
-                    return XmlConvert.ToString(number);
-                case decimal number:
-                    return XmlConvert.ToString(number);
                 case DateTime time:
                     if (datatype != null && datatype.TypeCode == XmlTypeCode.Date)
                     {
@@ -183,10 +179,6 @@ namespace Xml.Schema.Linq
                     return XmlConvert.ToString(span);
                 case Uri uri:
                     return uri.OriginalString;
-                case byte[] bytes:
-                    return datatype != null && datatype.TypeCode == XmlTypeCode.HexBinary
-                        ? string.Concat(bytes.Select(b => b.ToString("X2")))
-                        : Convert.ToBase64String(bytes);
                 case IEnumerable items:
                     return string.Join(" ", items.Cast<object>().Select(item => ToLexical(item, datatype)));
                 case IFormattable formattable:
