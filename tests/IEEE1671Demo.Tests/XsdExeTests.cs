@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
-using System.Xml.Serialization;
 using Xunit;
 using Xsd = IEEE1671.XSDexeDemo.InstrumentDescription;
 
@@ -32,12 +31,6 @@ namespace IEEE1671Demo.Tests
         }
 
         [Fact]
-        public void SerializerForInstrumentDescriptionConstructs()
-        {
-            Assert.NotNull(new XmlSerializer(typeof(Xsd.InstrumentDescription)));
-        }
-
-        [Fact]
         public void BusSubclassesRoundTripThroughXsiType()
         {
             string xml = "<InstrumentDescription xmlns='urn:IEEE-1671.2:2009.03:InstrumentDescription' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' type='Instrument'><Buses>"
@@ -45,6 +38,21 @@ namespace IEEE1671Demo.Tests
             Xsd.InstrumentDescription description = XSDexeDemo.Program.Deserialize(xml);
             Assert.IsType<Xsd.IEEE488>(description.Buses[0]);
             Assert.Equal(IEEE1671_2011.InstrumentDescription.LXIClass.B, Assert.IsType<Xsd.LXI>(description.Buses[1]).@class);
+            Assert.Empty(Compare(XElement.Parse(xml), XElement.Parse(XSDexeDemo.Program.Serialize(description))));
+        }
+
+        [Fact]
+        public void ResourcesOfTheXsd2CodeClassesRoundTripInsideTheDescription()
+        {
+            string xml = "<InstrumentDescription xmlns='urn:IEEE-1671.2:2009.03:InstrumentDescription' xmlns:c='urn:IEEE-1671:2010:Common' xmlns:hc='urn:IEEE-1671:2010:HardwareCommon' xmlns:xsi='http://www.w3.org/2001/XMLSchema-instance' type='Module'>"
+                + "<c:Extension><x:Note xmlns:x='urn:x'>n</x:Note></c:Extension><Resources><hc:Resource name='DMM' count='2' index='3'>"
+                + "<hc:Interface><c:Ports><c:Port name='HI' direction='Input' type='Analog'/></c:Ports></hc:Interface><hc:Triggers><hc:Trigger name='T'><hc:TriggerProperties>"
+                + "<hc:TriggerPropertyGroup xsi:type='hc:DigitalTriggerPropertyGroup' name='edge'><hc:Detection>RisingEdge</hc:Detection></hc:TriggerPropertyGroup></hc:TriggerProperties>"
+                + "<hc:TriggerPorts><hc:TriggerPort name='IN' direction='Input' type='Digital'/></hc:TriggerPorts></hc:Trigger></hc:Triggers></hc:Resource></Resources></InstrumentDescription>";
+            Xsd.InstrumentDescription description = XSDexeDemo.Program.Deserialize(xml);
+            IEEE1671_2011.HardwareCommon.Trigger trigger = Assert.Single(description.Resources).Triggers[0];
+            Assert.IsType<IEEE1671_2011.HardwareCommon.DigitalTriggerPropertyGroup>(trigger.TriggerProperties[0]);
+            Assert.Equal("Input", trigger.TriggerPorts[0].direction);
             Assert.Empty(Compare(XElement.Parse(xml), XElement.Parse(XSDexeDemo.Program.Serialize(description))));
         }
 

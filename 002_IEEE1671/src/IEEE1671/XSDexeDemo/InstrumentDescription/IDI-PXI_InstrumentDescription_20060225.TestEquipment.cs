@@ -3,6 +3,8 @@
 // element whose schema type has no class in this set is kept as an XmlElement.
 namespace IEEE1671.XSDexeDemo.InstrumentDescription {
     using System.Xml.Serialization;
+    using Extension = IEEE1671_2011.Common.Extension;
+    using Resource = IEEE1671_2011.HardwareCommon.Resource;
     
     
     /// <remarks/>

@@ -1,5 +1,6 @@
 namespace IEEE1671.XSDexeDemo.InstrumentDescription {
     using System.Xml.Serialization;
+    using Extension = IEEE1671_2011.Common.Extension;
     
 
     /// <remarks/>
@@ -97,6 +98,7 @@ namespace IEEE1671.XSDexeDemo.InstrumentDescription {
 
 namespace IEEE1671.XSDexeDemo.InstrumentDescription {
     using System.Xml.Serialization;
+    using Document = IEEE1671_2011.Common.Document;
     
 
     /// <remarks/>
@@ -321,6 +323,7 @@ namespace IEEE1671.XSDexeDemo.InstrumentDescription {
 namespace IEEE1671.XSDexeDemo.InstrumentDescription {
     using System.Xml.Serialization;
     using InstrumentDescriptionType = IEEE1671_2011.InstrumentDescription.InstrumentDescriptionType;
+    using Resource = IEEE1671_2011.HardwareCommon.Resource;
     
 
     /// <remarks/>

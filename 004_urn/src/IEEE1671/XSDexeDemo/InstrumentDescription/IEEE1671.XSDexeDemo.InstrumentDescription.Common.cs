@@ -5,6 +5,7 @@ namespace IEEE1671.XSDexeDemo.InstrumentDescription {
     using System.Xml.Serialization;
     using ComparisonOperator = IEEE1671_2011.Common.ComparisonOperator;
     using LogicalOperator = IEEE1671_2011.Common.LogicalOperator;
+    using Extension = IEEE1671_2011.Common.Extension;
     
     
     /// <remarks/>
@@ -392,39 +393,6 @@ namespace IEEE1671.XSDexeDemo.InstrumentDescription {
             set {
                 this.valueField = value;
                 this.RaisePropertyChanged("value");
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:IEEE-1671:2010:Common")]
-    public partial class Interface : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private System.Xml.XmlElement portsField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAnyElementAttribute("Ports", Namespace="urn:IEEE-1671:2010:Common")]
-        public System.Xml.XmlElement Ports {
-            get {
-                return this.portsField;
-            }
-            set {
-                this.portsField = value;
-                this.RaisePropertyChanged("Ports");
-            }
-        }
-        
-        /// <remarks/>
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        /// <remarks/>
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

@@ -1,5 +1,6 @@
 namespace IEEE1671.XSDexeDemo.InstrumentDescription {
     using System.Xml.Serialization;
+    using Document = IEEE1671_2011.Common.Document;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]

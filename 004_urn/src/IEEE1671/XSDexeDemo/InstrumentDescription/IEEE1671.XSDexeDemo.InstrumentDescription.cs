@@ -2,6 +2,9 @@ namespace IEEE1671.XSDexeDemo.InstrumentDescription {
     using System.Xml.Serialization;
     using LogicalOperator = IEEE1671_2011.Common.LogicalOperator;
     using MaskOperator = IEEE1671_2011.Common.MaskOperator;
+    using Document = IEEE1671_2011.Common.Document;
+    using Extension = IEEE1671_2011.Common.Extension;
+    using Interface = IEEE1671_2011.Common.Interface;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
