@@ -41,13 +41,13 @@ namespace IEEE1671Demo.Tests
             try
             {
                 var tad = new TAD { name = "Adapter", Description = "ITA", uuid = "u1",
-                    Identification = El("Identification", C, "ID-7"), Resources = El("Resources", TE, "R"),
+                    Identification = El("Identification", C, "ID-7"), Any = new[] { El("Resources", TE, "R") },
                     Extension = new Extension { Any = new[] { El("X", "urn:x", "ext") } } };
                 tad.SaveToFile(file);
                 TAD t = TAD.LoadFromFile(file);
                 Assert.Equal(("Adapter", "ITA", "u1"), (t.name, t.Description, t.uuid));
                 Assert.Equal("ID-7", t.Identification.InnerText);
-                Assert.Equal("R", t.Resources.InnerText);
+                Assert.Equal("R", Assert.Single(t.Any).InnerText);
                 Assert.Equal("ext", t.Extension.Any[0].InnerText);
 
                 var doc = new UUTDoc {
@@ -104,10 +104,10 @@ namespace IEEE1671Demo.Tests
 
             var res = new Resource { name = "R", Triggers = new[] { new Trigger { name = "T",
                 TriggerProperties = new TriggerPropertyGroup[] { new DigitalTriggerPropertyGroup { name = "D", Detection = El("Detection", HC, "") } },
-                TriggerPorts = new[] { new TriggerPort { name = "P", direction = PortDirection.BiDirectional, type = TriggerPortType.LAN } } } } };
+                TriggerPorts = new[] { new TriggerPort { name = "P", direction = "Bi-Directional", type = TriggerPortType.LAN } } } } };
             Trigger tr = Assert.IsType<Resource>(Item.Deserialize(((Item)res).Serialize())).Triggers[0];
             Assert.Equal("D", Assert.IsType<DigitalTriggerPropertyGroup>(tr.TriggerProperties[0]).name);
-            Assert.Equal((PortDirection.BiDirectional, TriggerPortType.LAN), (tr.TriggerPorts[0].direction, tr.TriggerPorts[0].type));
+            Assert.Equal(("Bi-Directional", TriggerPortType.LAN), (tr.TriggerPorts[0].direction, tr.TriggerPorts[0].type));
 
             var sp = Assert.IsType<SwitchPort>(RepeatedItem.Deserialize(new SwitchPort { name = "S", Pin = new[] { El("Pin", HC, "1"), El("Pin", HC, "2") } }.Serialize()));
             Assert.Equal(2, sp.Pin.Length);
@@ -123,7 +123,6 @@ namespace IEEE1671Demo.Tests
 
             TSI tsi = TSI.Deserialize(new TSI { classified = true }.Serialize());
             Assert.False(tsi.classifiedSpecified);
-            Assert.False(tsi.ManufactureDateSpecified);
         }
     }
 }

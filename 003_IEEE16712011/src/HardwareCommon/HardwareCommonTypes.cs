@@ -224,7 +224,7 @@ namespace IEEE1671_2011.HardwareCommon
 
 		private String nameField;
 
-		private IEEE1671_2011.Common.PortDirection directionField;
+		private String directionField;
 
 		private TriggerPortType typeField;
 
@@ -276,7 +276,7 @@ namespace IEEE1671_2011.HardwareCommon
 			}
 		}
 		[XmlAttributeAttribute()]
-		public IEEE1671_2011.Common.PortDirection direction
+		public String direction
 		{
 			get
 			{
@@ -284,10 +284,18 @@ namespace IEEE1671_2011.HardwareCommon
 			}
 			set
 			{
-				if ((this.directionField.Equals(value) != true))
+				if ((this.directionField == null))
 				{
 					this.directionField = value;
 					this.OnPropertyChanged("direction");
+				}
+				else
+				{
+					if ((this.directionField.Equals(value) != true))
+					{
+						this.directionField = value;
+						this.OnPropertyChanged("direction");
+					}
 				}
 			}
 		}
