@@ -121,14 +121,6 @@ namespace Xml.Schema.Linq
                 item.CollectNames(names);
             }
         }
-
-        internal override void CollectExcluded(XName name, List<XName> excluded)
-        {
-            foreach (ContentModelEntity item in items.Where(i => i.Contains(name)))
-            {
-                item.CollectExcluded(name, excluded);
-            }
-        }
     }
 
     /// <summary>Only one branch may be present: writing one removes the others.</summary>
@@ -153,11 +145,7 @@ namespace Xml.Schema.Linq
         {
             foreach (ContentModelEntity item in items)
             {
-                if (item.Contains(name))
-                {
-                    item.CollectExcluded(name, excluded);
-                }
-                else
+                if (!item.Contains(name))
                 {
                     item.CollectNames(excluded);
                 }

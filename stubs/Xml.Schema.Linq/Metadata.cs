@@ -25,7 +25,6 @@ namespace Xml.Schema.Linq
         Imported,
         External,
         Assembly,
-        Schema,
         Schema1,
         XmlSchema,
         XSD,

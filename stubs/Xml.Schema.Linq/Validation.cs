@@ -1,7 +1,6 @@
 // Stand-in for the LinqToXSD runtime: the facets of restricted simple types, checked when a
 // generated setter writes a value. Reads do not validate.
 using System;
-using System.Linq;
 using System.Text.RegularExpressions;
 using System.Xml.Schema;
 
@@ -27,9 +26,7 @@ namespace Xml.Schema.Linq
     public class RestrictionFacets
     {
         internal readonly RestrictionFlags Flags;
-        internal readonly object[] Enumeration;
         internal readonly int MinLength;
-        internal readonly string[] Patterns;
         internal readonly XmlSchemaWhiteSpace WhiteSpace;
 
         public RestrictionFacets(RestrictionFlags flags, object[] enumeration, int fractionDigits, int length,
@@ -37,9 +34,7 @@ namespace Xml.Schema.Linq
             int minLength, string[] patterns, int totalDigits, XmlSchemaWhiteSpace whiteSpace)
         {
             Flags = flags;
-            Enumeration = enumeration;
             MinLength = minLength;
-            Patterns = patterns;
             WhiteSpace = whiteSpace;
         }
     }
@@ -86,14 +81,6 @@ namespace Xml.Schema.Linq
             if (facets == null)
             {
                 return;
-            }
-            if ((facets.Flags & RestrictionFlags.Enumeration) != 0 && !facets.Enumeration.Any(e => string.Equals(e as string ?? e.ToString(), text, StringComparison.Ordinal)))
-            {
-                throw Invalid(value, propertyName, "it is not one of the enumerated values");
-            }
-            if ((facets.Flags & RestrictionFlags.Pattern) != 0 && !facets.Patterns.Any(p => Regex.IsMatch(text, "^(?:" + p + ")$")))
-            {
-                throw Invalid(value, propertyName, "it does not match the pattern");
             }
             if ((facets.Flags & RestrictionFlags.MinLength) != 0 && text.Length < facets.MinLength)
             {

@@ -149,13 +149,7 @@ namespace Xml.Schema.Linq
 
         internal static T ParseText<T>(string text, XmlSchemaDatatype datatype)
         {
-            object value = datatype == null ? text : datatype.ParseValue(text, null, null);
-            if (value is T)
-            {
-                return (T)value;
-            }
-            Type target = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
-            return (T)Convert.ChangeType(value, target, System.Globalization.CultureInfo.InvariantCulture);
+            return (T)datatype.ParseValue(text, null, null);
         }
 
         /// <summary>The XML lexical form of a CLR value; the items of a list are separated by spaces.</summary>
@@ -181,10 +175,8 @@ namespace Xml.Schema.Linq
                     return uri.OriginalString;
                 case IEnumerable items:
                     return string.Join(" ", items.Cast<object>().Select(item => ToLexical(item, datatype)));
-                case IFormattable formattable:
-                    return formattable.ToString(null, System.Globalization.CultureInfo.InvariantCulture);
                 default:
-                    return value.ToString();
+                    return ((IFormattable)value).ToString(null, System.Globalization.CultureInfo.InvariantCulture);
             }
         }
 
