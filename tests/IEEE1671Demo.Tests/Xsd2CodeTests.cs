@@ -114,6 +114,21 @@ namespace IEEE1671Demo.Tests
         }
 
         [Fact]
+        public void InheritedSetters_NotifySubscribersOfTheInterface()
+        {
+            var changed = new System.Collections.Generic.List<string>();
+            var res = new Resource();
+            var tad = new TAD();
+            var tsi = new TSI();
+            foreach (System.ComponentModel.INotifyPropertyChanged item in new object[] { res, tad, tsi })
+                item.PropertyChanged += (sender, e) => changed.Add(e.PropertyName);
+            res.name = "R";
+            tad.Description = "D";
+            tsi.Any = new XmlElement[0];
+            Assert.Equal(new[] { "name", "Description", "Any" }, changed);
+        }
+
+        [Fact]
         public void OptionalValueAttributes_AbsentStayAbsent()
         {
             string xml = new RepeatedItem { name = "r", baseIndex = 5, count = 3, countSpecified = true }.Serialize();

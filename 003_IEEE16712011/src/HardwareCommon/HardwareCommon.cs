@@ -682,8 +682,9 @@ namespace IEEE1671_2011.HardwareCommon
 		public event PropertyChangedEventHandler PropertyChanged;
 
 
-		public virtual void OnPropertyChanged(string propertyName)
+		public override void OnPropertyChanged(string propertyName)
 		{
+			base.OnPropertyChanged(propertyName);
 			PropertyChangedEventHandler handler = this.PropertyChanged;
 			if ((handler != null))
 			{
@@ -931,8 +932,9 @@ namespace IEEE1671_2011.HardwareCommon
 		public event PropertyChangedEventHandler PropertyChanged;
 
 
-		public virtual void OnPropertyChanged(string propertyName)
+		public override void OnPropertyChanged(string propertyName)
 		{
+			base.OnPropertyChanged(propertyName);
 			PropertyChangedEventHandler handler = this.PropertyChanged;
 			if ((handler != null))
 			{

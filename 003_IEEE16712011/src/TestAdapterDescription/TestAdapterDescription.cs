@@ -121,7 +121,8 @@ namespace IEEE1671_2011.TestAdapterDescription {
             }
         }
         
-        public virtual void OnPropertyChanged(string propertyName) {
+        public override void OnPropertyChanged(string propertyName) {
+            base.OnPropertyChanged(propertyName);
             System.ComponentModel.PropertyChangedEventHandler handler = this.eventHandlerField;
             if ((handler != null)) {
                 handler(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
