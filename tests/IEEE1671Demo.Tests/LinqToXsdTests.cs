@@ -114,6 +114,9 @@ namespace IEEE1671Demo.Tests
             pxi.slotSize = null;
             Assert.Equal(new[] { "DynamicCurrent", "SupportedClockSources" }, pxi.Untyped.Elements().Select(e => e.Name.LocalName));
             Assert.Empty(pxi.Untyped.Attributes());
+
+            Organization org = new Organization { FaxNumber = "555", Address = new MailingAddress() };
+            Assert.Equal(new[] { "Address", "FaxNumber" }, org.Untyped.Elements().Select(e => e.Name.LocalName));
         }
 
         [Fact]

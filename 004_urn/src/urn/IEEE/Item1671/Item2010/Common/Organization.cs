@@ -37,7 +37,17 @@ namespace urn.IEEE.Item1671.Item2010.Common
         static Organization()
         {
             Organization.BuildElementDictionary();
+            ContentModelEntity[] cmEntityList = new ContentModelEntity[5];
+            cmEntityList[0] = new NamedContentModelEntity(XName.Get("Address", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[1] = new NamedContentModelEntity(XName.Get("Contacts", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[2] = new NamedContentModelEntity(XName.Get("FaxNumber", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[3] = new NamedContentModelEntity(XName.Get("URL", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[4] = new NamedContentModelEntity(XName.Get("WorkCenter", "urn:IEEE-1671:2010:Common"));
+            Organization.contentModel = new SequenceContentModelEntity(cmEntityList);
         }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel;
         
         /// <summary>
         /// Default constructor of Organization
@@ -219,13 +229,13 @@ namespace urn.IEEE.Item1671.Item2010.Common
         }
         
         /// <summary>
-        /// Organization returns the default content model instead of a sequence, unlike
-        /// ContactsLocalType and Person. Child order on write is therefore not fixed by a sequence
-        /// declared here.
+        /// Organization returns a sequence content model, like ContactsLocalType and Person.
+        /// Child order on write is therefore fixed by the sequence declared in the static
+        /// constructor.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            return ContentModelEntity.Default;
+            return Organization.contentModel;
         }
         
         /// <summary>
