@@ -24,7 +24,6 @@ namespace Xml.Schema.Linq
         Local,
         Imported,
         External,
-        Assembly,
         Schema1,
         XmlSchema,
         XSD,

@@ -118,7 +118,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Assembly;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -221,7 +221,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.Assembly;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
