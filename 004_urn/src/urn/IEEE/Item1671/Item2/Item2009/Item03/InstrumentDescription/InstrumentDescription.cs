@@ -1,694 +1,250 @@
-using System;
-using System.ComponentModel;
-using System.Xml.Linq;
-using System.Xml.Schema;
-using Xml.Schema.Linq;
-using System.Diagnostics;
-using System.Xml; 
-using System.Xml.XPath;
-using System.Collections.Generic;
-
-
-namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription
-{
-    /// <summary>
-    /// Typed view of one set of backplane supply values, one double attribute per rail, with no
-    /// child elements.
-    /// </summary>
-    public class PXIBackplaneVoltages : XTypedElement, IXMetaData
-    {
-        [DebuggerStepThrough]
-        public static explicit operator PXIBackplaneVoltages(XElement xe)
-        {
-            return XTypedServices.ToXTypedElement<PXIBackplaneVoltages>(xe, LinqToXsdTypeManager.Instance);
-        }
-        
-        public PXIBackplaneVoltages()
-        {
-        }
-        
-        public double plus_5
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                // When the attribute is absent, attr is null and the result depends on how
-                // ParseValue handles null; a missing rail is not reported here.
-                XAttribute attr = this.Attribute(XName.Get("plus_5", ""));
-                return XTypedServices.ParseValue<double>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
-            }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("plus_5", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
-            }
-        }
-        
-        public double plus_33
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                // The XML attribute name contains a dot, which a C# identifier cannot hold, so the
-                // property is called plus_33 while reading and writing "plus_3.3". Keep both names
-                // in step when renaming.
-                XAttribute attr = this.Attribute(XName.Get("plus_3.3", ""));
-                return XTypedServices.ParseValue<double>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
-            }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("plus_3.3", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
-            }
-        }
-        
-        public double plus_12
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                XAttribute attr = this.Attribute(XName.Get("plus_12", ""));
-                return XTypedServices.ParseValue<double>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
-            }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("plus_12", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
-            }
-        }
-        
-        public double minus_12
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                // Reads the negative rail; the attribute name carries the minus, so the stored
-                // number may itself be positive.
-                XAttribute attr = this.Attribute(XName.Get("minus_12", ""));
-                return XTypedServices.ParseValue<double>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
-            }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("minus_12", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
-            }
-        }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        XName IXMetaData.SchemaName
-        {
-            get
-            {
-                // Must match the schema's type name and namespace exactly, or the type manager
-                // cannot map elements to this class.
-                return XName.Get("PXIBackplaneVoltages", "urn:IEEE-1671.2:2009.03:InstrumentDescription");
-            }
-        }
-        
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin
-        {
-            get
-            {
-                return Xml.Schema.Linq.SchemaOrigin.Derivation;
-            }
-        }
-        
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ILinqToXsdTypeManager IXMetaData.TypeManager
-        {
-            get
-            {
-                return LinqToXsdTypeManager.Instance;
-            }
-        }
-
-
-        [DebuggerStepThrough()]
-        public override XTypedElement Clone()
-        {
-            return XTypedServices.CloneXTypedElement<PXIBackplaneVoltages>(this);
-        }
-
-		[EditorBrowsable(EditorBrowsableState.Never)]        
-		[DebuggerStepThrough()]
-		ContentModelEntity IXMetaData.GetContentModel()
-		{
-				// Default content model, because this type has only attributes and no child
-				// elements to order.
-				return ContentModelEntity.Default;
-		}
-    }
-    /// <summary>
-    /// PXI module description. It adds to PCI two current blocks, clock sources and slot and memory
-    /// attributes, with its own element dictionary and content model.
-    /// </summary>
-    public class PXI : PCI, IXMetaData
-    {
-        [DebuggerStepThrough]
-        public static explicit operator PXI(XElement xe)
-        {
-            return XTypedServices.ToXTypedElement<PXI>(xe, LinqToXsdTypeManager.Instance);
-        }
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static ContentModelEntity contentModel;
-
-		/// <summary>
-		/// The dictionary is filled before the content model is built. Both are static and shared
-		/// by every PXI instance, so they are built once per type.
-		/// </summary>
-		static PXI()
-		{
-			BuildElementDictionary();
-
-            // Order matters: the sequence expects DynamicCurrent, then PeakCurrent, then
-            // SupportedClockSources. Reordering this array changes where SetElement places new
-            // children.
-            ContentModelEntity[] cmInnerArray0 = new ContentModelEntity[] {
-                new NamedContentModelEntity(XName.Get("DynamicCurrent", "urn:IEEE-1671.2:2009.03:InstrumentDescription")),
-                new NamedContentModelEntity(XName.Get("PeakCurrent", "urn:IEEE-1671.2:2009.03:InstrumentDescription")),
-                new NamedContentModelEntity(XName.Get("SupportedClockSources", "urn:IEEE-1671.2:2009.03:InstrumentDescription"))};
-			contentModel = new SequenceContentModelEntity(cmInnerArray0);		
-		}
-        
-        public PXI()
-        {
-        }
-
-        /// <summary>
-        /// DynamicCurrent and PeakCurrent share the PXIBackplaneVoltages type and differ only by
-        /// element name.
-        /// </summary>
-        public PXIBackplaneVoltages DynamicCurrent
-        {
-            [DebuggerStepThrough]
-            get
-            {
-                // Returns null when the child element is absent, so callers must check before
-                // reading a rail.
-                return ((PXIBackplaneVoltages)(GetElement(XName.Get("DynamicCurrent", "urn:IEEE-1671.2:2009.03:InstrumentDescription"))));
-            }
-            [DebuggerStepThrough]
-            set
-            {
-                // Inserts the child at the position the sequence content model gives it, rather
-                // than appending it.
-                SetElement(XName.Get("DynamicCurrent", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), value);
-            }
-        }
-        
-        public PXIBackplaneVoltages PeakCurrent
-        {
-            [DebuggerStepThrough]
-            get
-            {
-                return ((PXIBackplaneVoltages)(GetElement(XName.Get("PeakCurrent", "urn:IEEE-1671.2:2009.03:InstrumentDescription"))));
-            }
-            [DebuggerStepThrough]
-            set
-            {
-                SetElement(XName.Get("PeakCurrent", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), value);
-            }
-        }
-        
-        public SupportedClockSources SupportedClockSources
-        {
-            [DebuggerStepThrough]
-            get
-            {
-                return ((SupportedClockSources)(GetElement(XName.Get("SupportedClockSources", "urn:IEEE-1671.2:2009.03:InstrumentDescription"))));
-            }
-            [DebuggerStepThrough]
-            set
-            {
-                SetElement(XName.Get("SupportedClockSources", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), value);
-            }
-        }
-        /// <summary>
-        /// Stored as a plain string here. Conformance to the DeviceCategory enumeration is not
-        /// checked by this setter.
-        /// </summary>
-        public string deviceCategory
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                XAttribute attr = this.Attribute(XName.Get("deviceCategory", ""));
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
-            }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("deviceCategory", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
-            }
-        }
-        
-        public int slots
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                XAttribute attr = this.Attribute(XName.Get("slots", ""));
-                return XTypedServices.ParseValue<int>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
-            }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("slots", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
-            }
-        }
-        
-        public string slotSize
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                XAttribute attr = this.Attribute(XName.Get("slotSize", ""));
-                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
-            }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("slotSize", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
-            }
-        }
-        
-        /// <summary>
-        /// The property name matches the attribute name exactly, including its spelling; changing
-        /// one without the other breaks the mapping.
-        /// </summary>
-        public double slotWeigth
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                XAttribute attr = this.Attribute(XName.Get("slotWeigth", ""));
-                return XTypedServices.ParseValue<double>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
-            }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("slotWeigth", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Double).Datatype);
-            }
-        }
-        
-        /// <summary>
-        /// Declared as xs:int, so values are limited to the Int32 range.
-        /// </summary>
-        public int memorySize
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                XAttribute attr = this.Attribute(XName.Get("memorySize", ""));
-                return XTypedServices.ParseValue<int>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
-            }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("memorySize", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
-            }
-        }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        XName IXMetaData.SchemaName
-        {
-            get
-            {
-                return XName.Get("PXI", "urn:IEEE-1671.2:2009.03:InstrumentDescription");
-            }
-        }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
-        {
-            get
-            {
-                return localElementDictionary;
-            }
-        }
-        
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin
-        {
-            get
-            {
-                return Xml.Schema.Linq.SchemaOrigin.Derivation;
-            }
-        }
-        
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ILinqToXsdTypeManager IXMetaData.TypeManager
-        {
-            get
-            {
-                return LinqToXsdTypeManager.Instance;
-            }
-        }
-
-
-        [DebuggerStepThrough()]
-        public override XTypedElement Clone()
-        {
-            return XTypedServices.CloneXTypedElement<PXI>(this);
-        }
-
-	 	    private static void BuildElementDictionary()
-        {
-            // Each name may be added only once. A duplicate key makes Dictionary.Add throw inside
-            // the static constructor, which leaves the type unusable.
-            localElementDictionary.Add(XName.Get("DynamicCurrent", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), typeof(PXIBackplaneVoltages));
-            localElementDictionary.Add(XName.Get("PeakCurrent", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), typeof(PXIBackplaneVoltages));
-            localElementDictionary.Add(XName.Get("SupportedClockSources", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), typeof(SupportedClockSources));
-        }
-
-		[EditorBrowsable(EditorBrowsableState.Never)]        
-		[DebuggerStepThrough()]
-		ContentModelEntity IXMetaData.GetContentModel()
-		{
-				return contentModel;
-		}
-    }
-    /// <summary>
-    /// PXI Express variant. It repeats the PXI child sequence and adds a lane count attribute.
-    /// </summary>
-    public class PXIe : PXI, IXMetaData
-    {
-        [DebuggerStepThrough]
-        public static explicit operator PXIe(XElement xe)
-        {
-            return XTypedServices.ToXTypedElement<PXIe>(xe, LinqToXsdTypeManager.Instance);
-        }
-
-        /// <summary>
-        /// Each type has its own static dictionary. The explicit interface member below hides the
-        /// base PXI one.
-        /// </summary>
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private static ContentModelEntity contentModel;
-
-		/// <summary>
-		/// Same order as in PXI, dictionary first and then the sequence. The base PXI static
-		/// constructor is not run for this type's own tables.
-		/// </summary>
-		static PXIe()
-		{
-			BuildElementDictionary();
-
-            // Must list the same three children in the same order as PXI, or PXIe documents will
-            // order their elements differently.
-            ContentModelEntity[] cmInnerArray0 = new ContentModelEntity[] {
-                new NamedContentModelEntity(XName.Get("DynamicCurrent", "urn:IEEE-1671.2:2009.03:InstrumentDescription")),
-                new NamedContentModelEntity(XName.Get("PeakCurrent", "urn:IEEE-1671.2:2009.03:InstrumentDescription")),
-                new NamedContentModelEntity(XName.Get("SupportedClockSources", "urn:IEEE-1671.2:2009.03:InstrumentDescription"))};
-			contentModel = new SequenceContentModelEntity(cmInnerArray0);		
-		}
-        
-        public PXIe()
-        {
-        }
-        /// <summary>
-        /// Declared separately from PCIe.numberOfLanes, because PXIe derives from PXI and not from
-        /// PCIe.
-        /// </summary>
-        public int numberOfLanes
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                XAttribute attr = this.Attribute(XName.Get("numberOfLanes", ""));
-                return XTypedServices.ParseValue<int>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
-            }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("numberOfLanes", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
-            }
-        }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        XName IXMetaData.SchemaName
-        {
-            get
-            {
-                return XName.Get("PXIe", "urn:IEEE-1671.2:2009.03:InstrumentDescription");
-            }
-        }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
-        {
-            get
-            {
-                return localElementDictionary;
-            }
-        }
-        
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin
-        {
-            get
-            {
-                return Xml.Schema.Linq.SchemaOrigin.Derivation;
-            }
-        }
-        
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ILinqToXsdTypeManager IXMetaData.TypeManager
-        {
-            get
-            {
-                return LinqToXsdTypeManager.Instance;
-            }
-        }
-
-
-        [DebuggerStepThrough()]
-        public override XTypedElement Clone()
-        {
-            return XTypedServices.CloneXTypedElement<PXIe>(this);
-        }
-
-	 	    private static void BuildElementDictionary()
-        {
-            localElementDictionary.Add(XName.Get("DynamicCurrent", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), typeof(PXIBackplaneVoltages));
-            localElementDictionary.Add(XName.Get("PeakCurrent", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), typeof(PXIBackplaneVoltages));
-            localElementDictionary.Add(XName.Get("SupportedClockSources", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), typeof(SupportedClockSources));
-        }
-
-		[EditorBrowsable(EditorBrowsableState.Never)]        
-		[DebuggerStepThrough()]
-		ContentModelEntity IXMetaData.GetContentModel()
-		{
-				return contentModel;
-		}
-    }
+namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
+    
     
     /// <summary>
-    /// PCI Express variant of PCI that adds only a lane count attribute. It keeps the default
-    /// content model and has no local element dictionary.
+    /// Root element wrapper. Every data property forwards to ContentField, which holds the schema
+    /// type. The wrapper itself adds only the element name, load/save and the metadata.
     /// </summary>
-    public class PCIe : PCI, IXMetaData
-    {
-        [DebuggerStepThrough]
-        public static explicit operator PCIe(XElement xe)
-        {
-            return XTypedServices.ToXTypedElement<PCIe>(xe, LinqToXsdTypeManager.Instance);
-        }
+    public class InstrumentDescription : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
         
-        public PCIe()
-        {
-        }
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private InstrumentDescriptionType ContentField;
         
-        public int numberOfLanes
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                XAttribute attr = this.Attribute(XName.Get("numberOfLanes", ""));
-                return XTypedServices.ParseValue<int>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
-            }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("numberOfLanes", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Int).Datatype);
-            }
-        }
-        
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        XName IXMetaData.SchemaName
-        {
-            get
-            {
-                return XName.Get("PCIe", "urn:IEEE-1671.2:2009.03:InstrumentDescription");
-            }
-        }
-        
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin
-        {
-            get
-            {
-                return Xml.Schema.Linq.SchemaOrigin.Derivation;
-            }
-        }
-        
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ILinqToXsdTypeManager IXMetaData.TypeManager
-        {
-            get
-            {
-                return LinqToXsdTypeManager.Instance;
-            }
-        }
-
-
-        [DebuggerStepThrough()]
-        public override XTypedElement Clone()
-        {
-            return XTypedServices.CloneXTypedElement<PCIe>(this);
-        }
-
-		[EditorBrowsable(EditorBrowsableState.Never)]        
-		[DebuggerStepThrough()]
-		ContentModelEntity IXMetaData.GetContentModel()
-		{
-				// No child elements are declared at this level, so ordering is left to the default
-				// model.
-				return ContentModelEntity.Default;
-		}
-    }
-    
-    /// <summary>
-    /// Three boolean flags that mark which clock sources a module accepts.
-    /// </summary>
-    public class SupportedClockSources : XTypedElement, IXMetaData
-    {
-        [DebuggerStepThrough]
-        public static explicit operator SupportedClockSources(XElement xe)
-        {
-            return XTypedServices.ToXTypedElement<SupportedClockSources>(xe, LinqToXsdTypeManager.Instance);
-        }
-        
-        public SupportedClockSources()
-        {
+        /// <summary>
+        /// Casting an untyped XElement goes through the type manager, so the result is typed as
+        /// this root element over an InstrumentDescriptionType content.
+        /// </summary>
+        public static explicit operator InstrumentDescription(System.Xml.Linq.XElement xe) {
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<InstrumentDescription, InstrumentDescriptionType>(xe, global::urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
-        /// The @ prefix is needed because internal is a C# keyword; the XML attribute is plain
-        /// "internal".
+        /// Starts from empty content. Required children and attributes are absent until they are
+        /// set.
         /// </summary>
-        public bool @internal
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                XAttribute attr = this.Attribute(XName.Get("internal", ""));
-                // Parsed as xs:boolean, which takes "true", "false", "1" and "0".
-                return XTypedServices.ParseValue<bool>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
+        public InstrumentDescription() {
+            this.SetInnerType( new InstrumentDescriptionType());
+        }
+        
+        /// <summary>
+        /// Content that already has a parent is cloned, not adopted (see SetInnerType), so later
+        /// edits here do not reach the caller's tree.
+        /// </summary>
+        public InstrumentDescription(InstrumentDescriptionType content) {
+            this.SetInnerType( content);
+        }
+        
+        public override System.Xml.Linq.XElement Untyped {
+            get {
+                return base.Untyped;
             }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("internal", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
+            set {
+                // Both the wrapper and the content must point at the same untyped XElement. If
+                // only the base were updated, property reads through ContentField would see the
+                // old tree while saves would write the new one.
+                base.Untyped = value;
+                ContentField.Untyped = value;
             }
         }
         
-        public bool external
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                XAttribute attr = this.Attribute(XName.Get("external", ""));
-                return XTypedServices.ParseValue<bool>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
-            }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("external", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
+        public InstrumentDescriptionType Content {
+            get {
+                return this.ContentField;
             }
         }
         
-        public bool backplane
-        {
-            [DebuggerStepThrough()]
-            get
-            {
-                XAttribute attr = this.Attribute(XName.Get("backplane", ""));
-                return XTypedServices.ParseValue<bool>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
+        public InstrumentDescriptionType.BusesLocalType Buses {
+            get {
+                return this.ContentField.Buses;
             }
-            [DebuggerStepThrough()]
-            set
-            {
-                this.SetAttribute(XName.Get("backplane", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Boolean).Datatype);
+            set {
+                this.ContentField.Buses = value;
             }
         }
         
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        XName IXMetaData.SchemaName
-        {
-            get
-            {
-                return XName.Get("SupportedClockSources", "urn:IEEE-1671.2:2009.03:InstrumentDescription");
+        public InstrumentDescriptionType.PowerOnDefaultsLocalType PowerOnDefaults {
+            get {
+                return this.ContentField.PowerOnDefaults;
+            }
+            set {
+                this.ContentField.PowerOnDefaults = value;
             }
         }
         
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin
-        {
-            get
-            {
-                // Derivation origin, as with the other types in this file, so the type manager
-                // treats the class as a schema type rather than a global element.
-                return Xml.Schema.Linq.SchemaOrigin.Derivation;
+        public global::urn.IEEE.Item1671.Item2010.TestEquipment.Paths Paths {
+            get {
+                return this.ContentField.Paths;
+            }
+            set {
+                this.ContentField.Paths = value;
             }
         }
         
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ILinqToXsdTypeManager IXMetaData.TypeManager
-        {
-            get
-            {
+        public global::urn.IEEE.Item1671.Item2010.HardwareCommon.Specifications Specifications {
+            get {
+                return this.ContentField.Specifications;
+            }
+            set {
+                this.ContentField.Specifications = value;
+            }
+        }
+        
+        public global::urn.IEEE.Item1671.Item2010.HardwareCommon.Resources Resources {
+            get {
+                return this.ContentField.Resources;
+            }
+            set {
+                this.ContentField.Resources = value;
+            }
+        }
+        
+        public global::urn.IEEE.Item1671.Item2010.HardwareCommon.Switching Switching {
+            get {
+                return this.ContentField.Switching;
+            }
+            set {
+                this.ContentField.Switching = value;
+            }
+        }
+        
+        public global::urn.IEEE.Item1671.Item2010.HardwareCommon.Capabilities Capabilities {
+            get {
+                return this.ContentField.Capabilities;
+            }
+            set {
+                this.ContentField.Capabilities = value;
+            }
+        }
+        
+        public string type {
+            get {
+                return this.ContentField.type;
+            }
+            set {
+                this.ContentField.type = value;
+            }
+        }
+        
+        public string uuid {
+            get {
+                return this.ContentField.uuid;
+            }
+            set {
+                this.ContentField.uuid = value;
+            }
+        }
+        
+        /// <summary>
+        /// Null means the attribute is absent, which is different from false.
+        /// </summary>
+        public bool? classified {
+            get {
+                return this.ContentField.classified;
+            }
+            set {
+                this.ContentField.classified = value;
+            }
+        }
+        
+        public string securityClassification {
+            get {
+                return this.ContentField.securityClassification;
+            }
+            set {
+                this.ContentField.securityClassification = value;
+            }
+        }
+        
+        /// <summary>
+        /// Metadata is delegated to the content type, because the local element map belongs to
+        /// InstrumentDescriptionType and not to the wrapper.
+        /// </summary>
+        global::System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+            get {
+                global::Xml.Schema.Linq.IXMetaData meta = this.Content;
+                return meta.LocalElementsDictionary;
+            }
+        }
+        
+        global::Xml.Schema.Linq.XTypedElement global::Xml.Schema.Linq.IXMetaData.Content {
+            get {
+                return this.Content;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName {
+            get {
+                return System.Xml.Linq.XName.Get("InstrumentDescription", "urn:IEEE-1671.2:2009.03:InstrumentDescription");
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
+            get {
+                return global::Xml.Schema.Linq.SchemaOrigin.Element;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager {
+            get {
                 return LinqToXsdTypeManager.Instance;
             }
         }
-
-
-        [DebuggerStepThrough()]
-        public override XTypedElement Clone()
-        {
-            return XTypedServices.CloneXTypedElement<SupportedClockSources>(this);
+        
+        /// <summary>
+        /// All Save overloads write Untyped, the live tree, so edits made through the properties
+        /// are included without any sync step.
+        /// </summary>
+        public void Save(string xmlFile) {
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlFile, this.Untyped);
+        }
+        
+        public void Save(System.IO.TextWriter tw) {
+            global::Xml.Schema.Linq.XTypedServices.Save(tw, this.Untyped);
+        }
+        
+        public void Save(System.Xml.XmlWriter xmlWriter) {
+            global::Xml.Schema.Linq.XTypedServices.Save(xmlWriter, this.Untyped);
+        }
+        
+        /// <summary>
+        /// The Load and Parse overloads all use the same type manager as the explicit cast. A
+        /// document whose root is not this element does not map to this type.
+        /// </summary>
+        public static InstrumentDescription Load(string xmlFile) {
+            return global::Xml.Schema.Linq.XTypedServices.Load<InstrumentDescription, InstrumentDescriptionType>(xmlFile, global::urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager.Instance);
+        }
+        
+        public static InstrumentDescription Load(System.IO.TextReader xmlFile) {
+            return global::Xml.Schema.Linq.XTypedServices.Load<InstrumentDescription, InstrumentDescriptionType>(xmlFile, global::urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager.Instance);
+        }
+        
+        public static InstrumentDescription Parse(string xml) {
+            return global::Xml.Schema.Linq.XTypedServices.Parse<InstrumentDescription, InstrumentDescriptionType>(xml, global::urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager.Instance);
         }
 
-		[EditorBrowsable(EditorBrowsableState.Never)]        
-		[DebuggerStepThrough()]
-		ContentModelEntity IXMetaData.GetContentModel()
-		{
-				return ContentModelEntity.Default;
-		}
+        /// <summary>
+        /// Clones the content, not the wrapper. The new instance then goes through SetInnerType, so
+        /// it gets its own element name and shares no nodes with this one.
+        /// </summary>
+        public override global::Xml.Schema.Linq.XTypedElement Clone() {
+            return new InstrumentDescription((InstrumentDescriptionType) this.Content.Clone());
+        }
+        
+        /// <summary>
+        /// Wraps the given content as this element's inner type. A content object that is already
+        /// rooted in another tree is cloned, so the caller's tree is not re-parented. The outer
+        /// element's name is then set from it.
+        /// </summary>
+        private void SetInnerType(InstrumentDescriptionType ContentField) {
+            this.ContentField = (InstrumentDescriptionType) global::Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField);
+            global::Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
+        }
+         
+        global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+        }
     }
 }
