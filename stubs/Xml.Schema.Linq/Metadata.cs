@@ -1,5 +1,5 @@
 // Stand-in for the LinqToXSD runtime (namespace Xml.Schema.Linq), which no package registry here
-// serves. Written from its callers in 004_urn/src/urn: the metadata the generated classes report.
+// serves. Written from its callers in src/urn: the metadata the generated classes report.
 using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
