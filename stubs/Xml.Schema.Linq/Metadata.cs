@@ -12,24 +12,6 @@ namespace Xml.Schema.Linq
     {
         Fragment,
         Element,
-        LocalElement,
-        Derivation,
-        Type,
-        ComplexType,
-        NamedComplexType,
-        ImplicitTypeRepresentation,
-        LocalDefinition,
-        CreatedType,
-        Global,
-        Local,
-        Imported,
-        External,
-        Schema1,
-        XmlSchema,
-        XSD,
-        XSDFile,
-        LinqToXsd,
-        HardwareCommon,
     }
 
     /// <summary>Maps schema names to the generated classes of one schema set.</summary>

@@ -215,7 +215,7 @@ namespace urn.IEEE.Item1671.Item2010.Common
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -356,7 +356,7 @@ namespace urn.IEEE.Item1671.Item2010.Common
             {
                 get
                 {
-                    return SchemaOrigin.XSD;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -513,7 +513,7 @@ namespace urn.IEEE.Item1671.Item2010.Common
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -632,7 +632,7 @@ namespace urn.IEEE.Item1671.Item2010.Common
         {
             get
             {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -131,7 +131,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -243,7 +243,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.ComplexType;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -335,7 +335,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -399,7 +399,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -488,7 +488,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.ComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         

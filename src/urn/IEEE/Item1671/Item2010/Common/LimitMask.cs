@@ -114,7 +114,7 @@ public class LimitMask : XTypedElement, Xml.Schema.Linq.IXMetaData {
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
-				return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+				return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		
@@ -226,7 +226,7 @@ public class LimitMask : XTypedElement, Xml.Schema.Linq.IXMetaData {
 			[global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 			global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
 				get {
-					return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+					return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 				}
 			}
 			

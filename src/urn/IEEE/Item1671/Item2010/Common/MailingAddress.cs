@@ -128,7 +128,7 @@ public class MailingAddress : XTypedElement, Xml.Schema.Linq.IXMetaData {
 		[global::System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
-				return global::Xml.Schema.Linq.SchemaOrigin.LocalElement;
+				return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		

@@ -118,7 +118,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.XSD;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -234,7 +234,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.XSD;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -334,7 +334,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return Xml.Schema.Linq.SchemaOrigin.XSD;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -440,7 +440,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
                     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                     Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
                         get {
-                            return Xml.Schema.Linq.SchemaOrigin.XSD;
+                            return Xml.Schema.Linq.SchemaOrigin.Fragment;
                         }
                     }
                     
@@ -550,7 +550,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.XSD;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

@@ -70,7 +70,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Schema1;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -226,7 +226,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.Schema1;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

@@ -263,7 +263,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             {
                 // All three classes report the same origin code; keep them consistent with the
                 // type manager that resolves them.
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -392,7 +392,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
         {
             get
             {
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -543,7 +543,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
         {
             get
             {
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -756,7 +756,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
         {
             get
             {
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

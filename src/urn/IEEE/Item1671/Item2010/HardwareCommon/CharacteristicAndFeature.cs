@@ -69,7 +69,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         SchemaOrigin IXMetaData.TypeOrigin {
             [DebuggerStepThrough]
             get {
-                return SchemaOrigin.ComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -166,7 +166,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         SchemaOrigin IXMetaData.TypeOrigin {
             [DebuggerStepThrough]
             get {
-                return SchemaOrigin.ComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -58,7 +58,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.External;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

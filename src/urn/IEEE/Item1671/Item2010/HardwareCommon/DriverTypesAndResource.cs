@@ -74,8 +74,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // LocalDefinition marks the type as defined in this schema.
-                return Xml.Schema.Linq.SchemaOrigin.LocalDefinition;
+                // Fragment marks the type as defined in this schema.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -212,7 +212,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalDefinition;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -301,7 +301,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalDefinition;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -385,7 +385,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalDefinition;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -468,7 +468,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalDefinition;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -600,7 +600,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalDefinition;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

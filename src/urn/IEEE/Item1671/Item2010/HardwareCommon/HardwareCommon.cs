@@ -94,10 +94,9 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // The origin is passed to LINQ to XSD as the raw enum value 3, cast to
-                // SchemaOrigin. All three classes return the same value, so a change here should
-                // be made in all of them.
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                // All three classes return the same origin, so a change here should be made in
+                // all of them.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -218,7 +217,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -388,7 +387,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

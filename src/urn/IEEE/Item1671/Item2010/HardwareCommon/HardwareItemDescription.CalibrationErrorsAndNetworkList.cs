@@ -181,7 +181,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.HardwareCommon;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -324,7 +324,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.HardwareCommon;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -486,7 +486,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin {
                     get {
-                        return SchemaOrigin.HardwareCommon;
+                        return SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -618,7 +618,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.HardwareCommon;
+                    return SchemaOrigin.Fragment;
                 }
             }
             

@@ -84,7 +84,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
                 {
                     // The schema declares this as an anonymous local type rather than a named
                     // global one. That is why the class is nested and named LocalType.
-                    return Xml.Schema.Linq.SchemaOrigin.ImplicitTypeRepresentation;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -226,7 +226,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
                 {
                     get
                     {
-                        return Xml.Schema.Linq.SchemaOrigin.ImplicitTypeRepresentation;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -396,7 +396,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             {
                 get
                 {
-                    return Xml.Schema.Linq.SchemaOrigin.ImplicitTypeRepresentation;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -527,7 +527,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
                 {
                     get
                     {
-                        return Xml.Schema.Linq.SchemaOrigin.ImplicitTypeRepresentation;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -645,7 +645,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
                 {
                     get
                     {
-                        return Xml.Schema.Linq.SchemaOrigin.ImplicitTypeRepresentation;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 

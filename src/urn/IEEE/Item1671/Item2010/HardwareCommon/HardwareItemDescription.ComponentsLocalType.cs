@@ -113,7 +113,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             {
                 get
                 {
-                    return SchemaOrigin.XSDFile;
+                    return SchemaOrigin.Fragment;
                 }
             }
 
@@ -236,7 +236,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
                 {
                     get
                     {
-                        return SchemaOrigin.XSDFile;
+                        return SchemaOrigin.Fragment;
                     }
                 }
 

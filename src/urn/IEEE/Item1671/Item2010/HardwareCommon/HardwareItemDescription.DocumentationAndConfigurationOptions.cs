@@ -86,7 +86,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
                             {
                                 get
                                 {
-                                    return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                                 }
                             }
                             
@@ -226,7 +226,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             {
                 get
                 {
-                    return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -354,7 +354,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             {
                 get
                 {
-                    return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -433,7 +433,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
                 {
                     get
                     {
-                        return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -555,7 +555,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             {
                 get
                 {
-                    return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -680,7 +680,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             {
                 get
                 {
-                    return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

@@ -401,7 +401,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
         {
             get
             {
-                return SchemaOrigin.XSDFile;
+                return SchemaOrigin.Fragment;
             }
         }
         ContentModelEntity IXMetaData.GetContentModel()

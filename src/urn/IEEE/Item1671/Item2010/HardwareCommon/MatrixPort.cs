@@ -60,7 +60,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.NamedComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

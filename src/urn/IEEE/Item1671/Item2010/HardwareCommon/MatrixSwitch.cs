@@ -118,7 +118,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.NamedComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -267,7 +267,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             {
                 get
                 {
-                    return Xml.Schema.Linq.SchemaOrigin.NamedComplexType;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -398,7 +398,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             {
                 get
                 {
-                    return Xml.Schema.Linq.SchemaOrigin.NamedComplexType;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

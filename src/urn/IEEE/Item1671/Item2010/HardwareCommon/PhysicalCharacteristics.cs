@@ -143,9 +143,9 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Local origin marks this type as defined in this schema, alongside the nested
+                // Fragment origin marks this type as defined in this schema, alongside the nested
                 // types that are also declared locally.
-                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -314,7 +314,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -404,7 +404,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
                 [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
                 global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                        return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -543,7 +543,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

@@ -326,7 +326,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -513,7 +513,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -645,7 +645,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -779,7 +779,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -903,7 +903,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -1024,7 +1024,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                    return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

@@ -117,7 +117,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
@@ -217,7 +217,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
 

@@ -99,7 +99,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         SchemaOrigin IXMetaData.TypeOrigin {
             
             get {
-                return  SchemaOrigin.LocalElement;
+                return  SchemaOrigin.Fragment;
             }
         }
         
@@ -218,7 +218,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             SchemaOrigin IXMetaData.TypeOrigin {
                 
                 get {
-                    return  SchemaOrigin.LocalElement;
+                    return  SchemaOrigin.Fragment;
                 }
             }
             
@@ -336,7 +336,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
                 SchemaOrigin IXMetaData.TypeOrigin {
                     
                     get {
-                        return  SchemaOrigin.LocalElement;
+                        return  SchemaOrigin.Fragment;
                     }
                 }
                 
@@ -416,7 +416,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
                     SchemaOrigin IXMetaData.TypeOrigin {
                         
                         get {
-                            return  SchemaOrigin.LocalElement;
+                            return  SchemaOrigin.Fragment;
                         }
                     }
                     

@@ -108,7 +108,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalElement;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -223,7 +223,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.LocalElement;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -324,7 +324,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin {
                 get {
-                    return SchemaOrigin.LocalElement;
+                    return SchemaOrigin.Fragment;
                 }
             }
             
@@ -447,7 +447,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalElement;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -528,7 +528,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.LocalElement;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -220,7 +220,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -371,7 +371,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -470,7 +470,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -571,7 +571,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
                 [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
                 Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                     get {
-                        return Xml.Schema.Linq.SchemaOrigin.LinqToXsd;
+                        return Xml.Schema.Linq.SchemaOrigin.Fragment;
                     }
                 }
                 

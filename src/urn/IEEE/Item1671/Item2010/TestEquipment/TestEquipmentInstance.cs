@@ -94,7 +94,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin { 
-            get { return SchemaOrigin.LinqToXsd; } 
+            get { return SchemaOrigin.Fragment; } 
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -205,7 +205,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin { 
-                get { return SchemaOrigin.LinqToXsd; } 
+                get { return SchemaOrigin.Fragment; } 
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -280,7 +280,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin { 
-                get { return SchemaOrigin.LinqToXsd; } 
+                get { return SchemaOrigin.Fragment; } 
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -370,7 +370,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment
     
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin { 
-                    get { return SchemaOrigin.LinqToXsd; } 
+                    get { return SchemaOrigin.Fragment; } 
                 }
                 
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -452,7 +452,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin { 
-                get { return SchemaOrigin.LinqToXsd; } 
+                get { return SchemaOrigin.Fragment; } 
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -527,7 +527,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment
     
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]
                 SchemaOrigin IXMetaData.TypeOrigin { 
-                    get { return SchemaOrigin.LinqToXsd; } 
+                    get { return SchemaOrigin.Fragment; } 
                 }
                 
                 [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -305,9 +305,9 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // The origin is reported as Imported, the same value the nested Buses and
+                // The origin is reported as Fragment, the same value the nested Buses and
                 // PowerOnDefaults types report.
-                return Xml.Schema.Linq.SchemaOrigin.Imported;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -481,7 +481,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.Imported;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             
@@ -620,7 +620,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
                 get {
-                    return Xml.Schema.Linq.SchemaOrigin.Imported;
+                    return Xml.Schema.Linq.SchemaOrigin.Fragment;
                 }
             }
             

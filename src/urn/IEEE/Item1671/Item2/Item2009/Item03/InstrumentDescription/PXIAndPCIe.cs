@@ -112,7 +112,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Derivation;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -343,7 +343,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Derivation;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -466,7 +466,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Derivation;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -549,7 +549,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Derivation;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -661,9 +661,9 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription
         {
             get
             {
-                // Derivation origin, as with the other types in this file, so the type manager
+                // Fragment origin, as with the other types in this file, so the type manager
                 // treats the class as a schema type rather than a global element.
-                return Xml.Schema.Linq.SchemaOrigin.Derivation;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
