@@ -33,7 +33,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             // is first used, and is shared by every instance.
             TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.Enumeration, new object[] {
                         "%FullScale",
-                        "+/-V"}, 0, 0, null, null, 0, null, null, 0, null, 0, ((Xml.Schema.Linq.XmlSchemaWhiteSpace)(0))));
+                        "+/-V"}, 0, 0, null, null, 0, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         }
     }
     
@@ -60,7 +60,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.Enumeration, new object[] {
                         "Rising",
                         "Falling",
-                        "Selectable"}, 0, 0, null, null, 0, null, null, 0, null, 0, ((Xml.Schema.Linq.XmlSchemaWhiteSpace)(0))));
+                        "Selectable"}, 0, 0, null, null, 0, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         }
     }
     
@@ -87,7 +87,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String), new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.Enumeration, new object[] {
                         "High",
                         "Low",
-                        "Selectable"}, 0, 0, null, null, 0, null, null, 0, null, 0, ((Xml.Schema.Linq.XmlSchemaWhiteSpace)(0))));
+                        "Selectable"}, 0, 0, null, null, 0, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         }
     }
     
@@ -117,7 +117,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
                         "uS",
                         "nS",
                         "pS",
-                        "fS"}, 0, 0, null, null, 0, null, null, 0, null, 0, ((Xml.Schema.Linq.XmlSchemaWhiteSpace)(0))));
+                        "fS"}, 0, 0, null, null, 0, null, null, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
         }
     }
     
