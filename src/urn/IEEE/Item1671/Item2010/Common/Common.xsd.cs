@@ -66,7 +66,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
                 // Description is read as a plain string but written through NonBlankString
                 // validation, so a value read from a loaded document may be one that the setter
                 // would reject.
-                return (string)XTypedServices.ParseValue<string>(el, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(el, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 // The setter validates against NonBlankString.TypeDefinition, so an empty string
@@ -92,7 +92,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         public String @operator {
             get {
                 XAttribute attr = Attribute(XName.Get("operator", ""));
-                return (string)XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("operator", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -101,7 +101,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         public String name {
             get {
                 XAttribute attr = Attribute(XName.Get("name", ""));
-                return (string)XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("name", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -386,7 +386,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         public string standardUnit {
             get {
                 XAttribute attr = Attribute(XName.Get("standardUnit", ""));
-                return (string)XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("standardUnit", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -395,7 +395,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         public string nonStandardUnit {
             get {
                 XAttribute attr = Attribute(XName.Get("nonStandardUnit", ""));
-                return (string)XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("nonStandardUnit", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
@@ -404,7 +404,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         public string unitQualifier {
             get {
                 XAttribute attr = Attribute(XName.Get("unitQualifier", ""));
-                return (string)XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                return XTypedServices.ParseValue<string>(attr, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set {
                 SetAttribute(XName.Get("unitQualifier", ""), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);

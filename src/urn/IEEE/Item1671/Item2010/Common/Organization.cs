@@ -23,10 +23,10 @@ namespace urn.IEEE.Item1671.Item2010.Common
         /// </summary>
         public static explicit operator Organization(XElement xe)
         {
-            // The cast binds the wrapper to the InstrumentDescription type manager, the same one
+            // The conversion binds the wrapper to the InstrumentDescription type manager, the same one
             // IXMetaData.TypeManager returns, so child elements reached through this object map to
             // the typed classes that manager registers.
-            return ((Organization)(XTypedServices.ToXTypedElement<Organization>(xe, urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager.Instance)));
+            return XTypedServices.ToXTypedElement<Organization>(xe, urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
@@ -259,7 +259,7 @@ namespace urn.IEEE.Item1671.Item2010.Common
             /// </summary>
             public static explicit operator Organization.ContactsLocalType(XElement xe)
             {
-                return ((Organization.ContactsLocalType)(XTypedServices.ToXTypedElement<Organization.ContactsLocalType>(xe, urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager.Instance)));
+                return XTypedServices.ToXTypedElement<Organization.ContactsLocalType>(xe, urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager.Instance);
             }
             
             /// <summary>
@@ -394,7 +394,7 @@ namespace urn.IEEE.Item1671.Item2010.Common
             /// </summary>
             public static explicit operator Organization.WorkCenterLocalType(XElement xe)
             {
-                return ((Organization.WorkCenterLocalType)(XTypedServices.ToXTypedElement<Organization.WorkCenterLocalType>(xe, urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager.Instance)));
+                return XTypedServices.ToXTypedElement<Organization.WorkCenterLocalType>(xe, urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager.Instance);
             }
             
             /// <summary>

@@ -26,7 +26,7 @@ namespace urn.IEEE.Item1671.Item2010.Common
         /// </summary>
         public static explicit operator Person(XElement xe)
         {
-            return ((Person)(XTypedServices.ToXTypedElement<Person>(xe, urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager.Instance)));
+            return XTypedServices.ToXTypedElement<Person>(xe, urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>

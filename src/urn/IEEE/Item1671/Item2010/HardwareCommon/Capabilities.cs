@@ -252,7 +252,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
         {
             get
             {
-                return ((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("Capabilities", "urn:IEEE-1671:2010:HardwareCommon")));
+                return System.Xml.Linq.XName.Get("Capabilities", "urn:IEEE-1671:2010:HardwareCommon");
             }
         }
         
@@ -383,7 +383,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
         {
             get
             {
-                return ((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("Capability", "urn:IEEE-1671:2010:HardwareCommon")));
+                return System.Xml.Linq.XName.Get("Capability", "urn:IEEE-1671:2010:HardwareCommon");
             }
         }
         
@@ -534,7 +534,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
         {
             get
             {
-                return ((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("CapabilityMap", "urn:IEEE-1671:2010:HardwareCommon")));
+                return System.Xml.Linq.XName.Get("CapabilityMap", "urn:IEEE-1671:2010:HardwareCommon");
             }
         }
         
@@ -747,7 +747,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
         {
             get
             {
-                return ((System.Xml.Linq.XName)(System.Xml.Linq.XName.Get("Mapping", "urn:IEEE-1671:2010:HardwareCommon")));
+                return System.Xml.Linq.XName.Get("Mapping", "urn:IEEE-1671:2010:HardwareCommon");
             }
         }
         

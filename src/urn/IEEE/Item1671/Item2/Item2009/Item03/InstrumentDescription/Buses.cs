@@ -29,7 +29,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
                 // No null check comes before ParseValue here, unlike the int? accessors of
                 // VXITriggerLines. The result type double has no way to report a missing attribute
                 // as null.
-                return ((double)(Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 // The setter writes with the same xs:double datatype the getter parses with, so a
@@ -41,7 +41,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         public double plus_24 {
             get {
                 global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("plus_24", ""));
-                return ((double)(Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("plus_24", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -51,7 +51,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         public double plus_5_standby {
             get {
                 global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("plus_5_standby", ""));
-                return ((double)(Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("plus_5_standby", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -61,7 +61,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         public double plus_5 {
             get {
                 global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("plus_5", ""));
-                return ((double)(Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("plus_5", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -71,7 +71,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         public double minus_12 {
             get {
                 global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("minus_12", ""));
-                return ((double)(Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("minus_12", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -81,7 +81,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         public double minus_24 {
             get {
                 global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("minus_24", ""));
-                return ((double)(Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("minus_24", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -91,7 +91,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         public double minus_2 {
             get {
                 global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("minus_2", ""));
-                return ((double)(Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("minus_2", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -104,7 +104,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
                 // identifier cannot hold a dot, so renaming the property leaves the XML name
                 // alone, while editing this string changes the document format.
                 global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("minus_5.2", ""));
-                return ((double)(Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 // This must use the same "minus_5.2" name as the getter, or a value written here
@@ -187,7 +187,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
                 }
                 // XmlTypeCode.Int is xs:int, a 32-bit signed integer, which matches the range of
                 // C# int.
-                return ((int)(Xml.Schema.Linq.XTypedServices.ParseValue<int>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<int>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype);
             }
             set {
                 // A value of type int? is handed to SetAttribute with the xs:int datatype, the
@@ -202,7 +202,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
                 if ((att == null)) {
                     return new global::System.Nullable<int>();
                 }
-                return ((int)(Xml.Schema.Linq.XTypedServices.ParseValue<int>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<int>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("sense", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype);
@@ -355,7 +355,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         public bool supportsDHCP {
             get {
                 global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("supportsDHCP", ""));
-                return ((bool)(Xml.Schema.Linq.XTypedServices.ParseValue<bool>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<bool>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("supportsDHCP", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
