@@ -29,14 +29,12 @@ namespace IEEE1671_2011.TestStationInstance {
                 return this.instrumentsField;
             }
             set {
-                System.Collections.IEnumerable cur = (System.Collections.IEnumerable)this.instrumentsField;
-                System.Collections.IEnumerable @new = (System.Collections.IEnumerable)value;
-                if ((cur == null)) {
+                if ((this.instrumentsField == null)) {
                     this.instrumentsField = value;
                     this.OnPropertyChanged("Instruments");
                 }
                 else {
-                    if ((cur.Equals(@new) != true)) {
+                    if ((this.instrumentsField.Equals(value) != true)) {
                         this.instrumentsField = value;
                         this.OnPropertyChanged("Instruments");
                     }

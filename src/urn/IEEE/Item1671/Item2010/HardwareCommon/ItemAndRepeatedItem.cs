@@ -132,8 +132,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
                 System.Xml.Linq.XAttribute tempAttribute = Attribute(System.Xml.Linq.XName.Get("baseIndex", ""));
                 // An absent attribute yields null rather than a parse call, so callers can tell
                 // "not set" apart from zero.
-                if(((tempAttribute == null)
-                            == false)) {
+                if ((tempAttribute != null)) {
                     return Xml.Schema.Linq.XTypedServices.ParseValue<System.Int32>(tempAttribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype);
                 }
                 else {
@@ -154,8 +153,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         public System.Nullable<int> count {
             get {
                 System.Xml.Linq.XAttribute tempAttribute = Attribute(System.Xml.Linq.XName.Get("count", ""));
-                if(((tempAttribute == null)
-                            == false)) {
+                if ((tempAttribute != null)) {
                     return Xml.Schema.Linq.XTypedServices.ParseValue<System.Int32>(tempAttribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype);
                 }
                 else {
@@ -173,8 +171,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         public System.Nullable<int> incrementBy {
             get {
                 System.Xml.Linq.XAttribute tempAttribute = Attribute(System.Xml.Linq.XName.Get("incrementBy", ""));
-                if(((tempAttribute == null)
-                            == false)) {
+                if ((tempAttribute != null)) {
                     return Xml.Schema.Linq.XTypedServices.ParseValue<System.Int32>(tempAttribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype);
                 }
                 else {
