@@ -124,12 +124,12 @@ namespace urn.IEEE.Item1671.Item2010.Common {
             localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
             BuildElementDictionary();
             // Four entries, kept in the same order as the names added in BuildElementDictionary.
-            Xml.Schema.Linq.ContentModelEntity[] _contentModel = new Xml.Schema.Linq.ContentModelEntity[4];
-            _contentModel[0] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Description", "urn:IEEE-1671:2010:Common"));
-            _contentModel[1] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Identification", "urn:IEEE-1671:2010:Common"));
-            _contentModel[2] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Extension", "urn:IEEE-1671:2010:Common"));
-            _contentModel[3] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Pins", "urn:IEEE-1671:2010:Common"));
-            Connector._contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(_contentModel);
+            Xml.Schema.Linq.ContentModelEntity[] cmEntityList = new Xml.Schema.Linq.ContentModelEntity[4];
+            cmEntityList[0] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Description", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[1] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Identification", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[2] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Extension", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[3] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Pins", "urn:IEEE-1671:2010:Common"));
+            Connector._contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(cmEntityList);
         }
         
         public override Xml.Schema.Linq.XTypedElement Clone() {
@@ -240,9 +240,9 @@ namespace urn.IEEE.Item1671.Item2010.Common {
             static PinsLocalType() {
                 localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
                 BuildElementDictionary();
-                Xml.Schema.Linq.ContentModelEntity[] _contentModel = new Xml.Schema.Linq.ContentModelEntity[1];
-                _contentModel[0] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Pin", "urn:IEEE-1671:2010:Common"));
-                PinsLocalType._contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(_contentModel);
+                Xml.Schema.Linq.ContentModelEntity[] cmEntityList = new Xml.Schema.Linq.ContentModelEntity[1];
+                cmEntityList[0] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Pin", "urn:IEEE-1671:2010:Common"));
+                PinsLocalType._contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(cmEntityList);
             }
             
             public override Xml.Schema.Linq.XTypedElement Clone() {

@@ -27,11 +27,11 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         static Interface() {
             localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
             BuildElementDictionary();
-            Xml.Schema.Linq.ContentModelEntity[] deps = new Xml.Schema.Linq.ContentModelEntity[1];
+            Xml.Schema.Linq.ContentModelEntity[] cmEntityList = new Xml.Schema.Linq.ContentModelEntity[1];
             // The content model is a sequence of one entity, Ports, which fixes where SetElement
             // places a Ports child among other content.
-            deps[0] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Ports", "urn:IEEE-1671:2010:Common"));
-            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(deps);
+            cmEntityList[0] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Ports", "urn:IEEE-1671:2010:Common"));
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(cmEntityList);
         }
         
         public Interface() {
@@ -119,9 +119,9 @@ namespace urn.IEEE.Item1671.Item2010.Common {
             static PortsLocalType() {
                 localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
                 BuildElementDictionary();
-                Xml.Schema.Linq.ContentModelEntity[] deps = new Xml.Schema.Linq.ContentModelEntity[1];
-                deps[0] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Port", "urn:IEEE-1671:2010:Common"));
-                contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(deps);
+                Xml.Schema.Linq.ContentModelEntity[] cmEntityList = new Xml.Schema.Linq.ContentModelEntity[1];
+                cmEntityList[0] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Port", "urn:IEEE-1671:2010:Common"));
+                contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(cmEntityList);
             }
             
             public PortsLocalType() {

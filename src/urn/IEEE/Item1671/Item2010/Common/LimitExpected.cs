@@ -22,11 +22,11 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         static LimitExpected() {
             localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
             BuildElementDictionary();
-            Xml.Schema.Linq.ContentModelEntity[] deps = new Xml.Schema.Linq.ContentModelEntity[3];
-            deps[0] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Datum", "urn:IEEE-1671:2010:Common"));
-            deps[1] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Collection", "urn:IEEE-1671:2010:Common"));
-            deps[2] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("IndexedArray", "urn:IEEE-1671:2010:Common"));
-            contentModel = new Xml.Schema.Linq.ChoiceContentModelEntity(deps);
+            Xml.Schema.Linq.ContentModelEntity[] cmEntityList = new Xml.Schema.Linq.ContentModelEntity[3];
+            cmEntityList[0] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Datum", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[1] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Collection", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[2] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("IndexedArray", "urn:IEEE-1671:2010:Common"));
+            contentModel = new Xml.Schema.Linq.ChoiceContentModelEntity(cmEntityList);
         }
         
         public LimitExpected() {

@@ -23,10 +23,10 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         static LimitPair() {
             localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
             BuildElementDictionary();
-            Xml.Schema.Linq.ContentModelEntity[] deps = new Xml.Schema.Linq.ContentModelEntity[2];
-            deps[0] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Limit", "urn:IEEE-1671:2010:Common"));
-            deps[1] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Nominal", "urn:IEEE-1671:2010:Common"));
-            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(deps);
+            Xml.Schema.Linq.ContentModelEntity[] cmEntityList = new Xml.Schema.Linq.ContentModelEntity[2];
+            cmEntityList[0] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Limit", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[1] = new Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Nominal", "urn:IEEE-1671:2010:Common"));
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(cmEntityList);
         }
         
         public LimitPair() {

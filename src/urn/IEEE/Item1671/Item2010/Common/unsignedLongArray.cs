@@ -132,16 +132,16 @@ namespace urn.IEEE.Item1671.Item2010.Common {
             // Six children in schema order. The first four (Resolution, ErrorLimits, Range,
             // Confidence) come before this type's own DefaultElementValue and Element, so the
             // array-specific children always follow them.
-            Xml.Schema.Linq.ContentModelEntity[] _contentModel = new Xml.Schema.Linq.ContentModelEntity[6];
-            _contentModel[0] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Resolution", "urn:IEEE-1671:2010:Common"));
-            _contentModel[1] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ErrorLimits", "urn:IEEE-1671:2010:Common"));
-            _contentModel[2] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Range", "urn:IEEE-1671:2010:Common"));
-            _contentModel[3] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Confidence", "urn:IEEE-1671:2010:Common"));
-            _contentModel[4] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DefaultElementValue", "urn:IEEE-1671:2010:Common"));
-            _contentModel[5] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Element", "urn:IEEE-1671:2010:Common"));
+            Xml.Schema.Linq.ContentModelEntity[] cmEntityList = new Xml.Schema.Linq.ContentModelEntity[6];
+            cmEntityList[0] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Resolution", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[1] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ErrorLimits", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[2] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Range", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[3] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Confidence", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[4] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DefaultElementValue", "urn:IEEE-1671:2010:Common"));
+            cmEntityList[5] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Element", "urn:IEEE-1671:2010:Common"));
             // Stored as a sequence model, so generated output places children in the order of the
             // array above. Reordering the entries changes the order in which elements are written.
-            unsignedLongArray._contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(_contentModel);
+            unsignedLongArray._contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(cmEntityList);
         }
         
         /// <summary>
@@ -243,12 +243,12 @@ namespace urn.IEEE.Item1671.Item2010.Common {
             static ElementLocalType() {
                 localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
                 BuildElementDictionary();
-                Xml.Schema.Linq.ContentModelEntity[] _contentModel = new Xml.Schema.Linq.ContentModelEntity[4];
-                _contentModel[0] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Resolution", "urn:IEEE-1671:2010:Common"));
-                _contentModel[1] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ErrorLimits", "urn:IEEE-1671:2010:Common"));
-                _contentModel[2] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Range", "urn:IEEE-1671:2010:Common"));
-                _contentModel[3] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Confidence", "urn:IEEE-1671:2010:Common"));
-                ElementLocalType._contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(_contentModel);
+                Xml.Schema.Linq.ContentModelEntity[] cmEntityList = new Xml.Schema.Linq.ContentModelEntity[4];
+                cmEntityList[0] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Resolution", "urn:IEEE-1671:2010:Common"));
+                cmEntityList[1] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ErrorLimits", "urn:IEEE-1671:2010:Common"));
+                cmEntityList[2] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Range", "urn:IEEE-1671:2010:Common"));
+                cmEntityList[3] = new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Confidence", "urn:IEEE-1671:2010:Common"));
+                ElementLocalType._contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(cmEntityList);
             }
             
             public override Xml.Schema.Linq.XTypedElement Clone() {

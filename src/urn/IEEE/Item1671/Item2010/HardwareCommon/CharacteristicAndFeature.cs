@@ -35,7 +35,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             // The order of these eight names is the schema sequence, so new child elements follow
             // it. Reordering here changes where they are inserted and written, and it must stay in
             // step with the list in BuildElementDictionary.
-            ContentModelEntity[] gmList = new ContentModelEntity[8] {
+            ContentModelEntity[] cmEntityList = new ContentModelEntity[8] {
                     new NamedContentModelEntity(XName.Get("Description", "urn:IEEE-1671:2010:HardwareCommon")),
                     new NamedContentModelEntity(XName.Get("Definition", "urn:IEEE-1671:2010:HardwareCommon")),
                     new NamedContentModelEntity(XName.Get("Conditions", "urn:IEEE-1671:2010:HardwareCommon")),
@@ -45,7 +45,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
                     new NamedContentModelEntity(XName.Get("RequiredOptions", "urn:IEEE-1671:2010:HardwareCommon")),
                     new NamedContentModelEntity(XName.Get("ExclusiveOptions", "urn:IEEE-1671:2010:HardwareCommon")),
                     };
-            contentModel = new SequenceContentModelEntity(gmList);
+            contentModel = new SequenceContentModelEntity(cmEntityList);
         }
         
         Dictionary<XName, System.Type> IXMetaData.LocalElementsDictionary {
@@ -133,7 +133,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
         /// </summary>
         static Feature() {
             BuildElementDictionary();
-            ContentModelEntity[] gmList = new ContentModelEntity[8] {
+            ContentModelEntity[] cmEntityList = new ContentModelEntity[8] {
                     new NamedContentModelEntity(XName.Get("Description", "urn:IEEE-1671:2010:HardwareCommon")),
                     new NamedContentModelEntity(XName.Get("Definition", "urn:IEEE-1671:2010:HardwareCommon")),
                     new NamedContentModelEntity(XName.Get("Conditions", "urn:IEEE-1671:2010:HardwareCommon")),
@@ -143,7 +143,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
                     new NamedContentModelEntity(XName.Get("RequiredOptions", "urn:IEEE-1671:2010:HardwareCommon")),
                     new NamedContentModelEntity(XName.Get("ExclusiveOptions", "urn:IEEE-1671:2010:HardwareCommon")),
                     };
-            contentModel = new SequenceContentModelEntity(gmList);
+            contentModel = new SequenceContentModelEntity(cmEntityList);
         }
         
         Dictionary<XName, System.Type> IXMetaData.LocalElementsDictionary {

@@ -24,10 +24,10 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
 
         public string Description {
             get {
-                System.Xml.Linq.XElement tempAttribute = GetElement(System.Xml.Linq.XName.Get("Description", @"urn:IEEE-1671:2010:HardwareCommon"));
+                System.Xml.Linq.XElement tempElement = GetElement(System.Xml.Linq.XName.Get("Description", @"urn:IEEE-1671:2010:HardwareCommon"));
                 // A missing Description element reaches the parser as null; the getter does not
                 // test for it first, unlike the nullable int attributes on RepeatedItem.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<System.String>(tempAttribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<System.String>(tempElement, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 // The setter validates against the NonBlankString type while the getter parses as
@@ -40,10 +40,10 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
 
         public urn.IEEE.Item1671.Item2010.Common.Extension Extension {
             get {
-                System.Xml.Linq.XElement tempAttirbute_urn_IEEE_1671_2010_HardwareCommon_Extension = GetElement(System.Xml.Linq.XName.Get("Extension", @"urn:IEEE-1671:2010:HardwareCommon"));
+                System.Xml.Linq.XElement tempElement = GetElement(System.Xml.Linq.XName.Get("Extension", @"urn:IEEE-1671:2010:HardwareCommon"));
                 // An explicit cast from the element found under the HardwareCommon namespace; when
                 // no Extension child exists the element passed in is null.
-                return ((urn.IEEE.Item1671.Item2010.Common.Extension)(tempAttirbute_urn_IEEE_1671_2010_HardwareCommon_Extension));
+                return ((urn.IEEE.Item1671.Item2010.Common.Extension)(tempElement));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("Extension", @"urn:IEEE-1671:2010:HardwareCommon"), value);

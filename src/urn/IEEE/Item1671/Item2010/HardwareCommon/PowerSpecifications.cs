@@ -183,8 +183,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             /// </summary>
             public urn.IEEE.Item1671.Item2010.Common.Limit Frequency {
                 get {
-                    global::System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Frequency", "urn:IEEE-1671:2010:HardwareCommon"));
-                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(value));
+                    global::System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Frequency", "urn:IEEE-1671:2010:HardwareCommon"));
+                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(element));
                 }
                 set {
                     this.SetElement(System.Xml.Linq.XName.Get("Frequency", "urn:IEEE-1671:2010:HardwareCommon"), value);
@@ -197,8 +197,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             /// </summary>
             public urn.IEEE.Item1671.Item2010.Common.Limit Voltage {
                 get {
-                    global::System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Voltage", "urn:IEEE-1671:2010:HardwareCommon"));
-                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(value));
+                    global::System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Voltage", "urn:IEEE-1671:2010:HardwareCommon"));
+                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(element));
                 }
                 set {
                     this.SetElement(System.Xml.Linq.XName.Get("Voltage", "urn:IEEE-1671:2010:HardwareCommon"), value);
@@ -207,8 +207,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             
             public urn.IEEE.Item1671.Item2010.Common.Limit Amperage {
                 get {
-                    global::System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Amperage", "urn:IEEE-1671:2010:HardwareCommon"));
-                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(value));
+                    global::System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Amperage", "urn:IEEE-1671:2010:HardwareCommon"));
+                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(element));
                 }
                 set {
                     this.SetElement(System.Xml.Linq.XName.Get("Amperage", "urn:IEEE-1671:2010:HardwareCommon"), value);
@@ -217,8 +217,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             
             public urn.IEEE.Item1671.Item2010.Common.Limit PowerDraw {
                 get {
-                    global::System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("PowerDraw", "urn:IEEE-1671:2010:HardwareCommon"));
-                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(value));
+                    global::System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("PowerDraw", "urn:IEEE-1671:2010:HardwareCommon"));
+                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(element));
                 }
                 set {
                     this.SetElement(System.Xml.Linq.XName.Get("PowerDraw", "urn:IEEE-1671:2010:HardwareCommon"), value);
@@ -231,8 +231,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             /// </summary>
             public PowerSpecifications.ACLocalType.ConnectorPinsLocalType ConnectorPins {
                 get {
-                    global::System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("ConnectorPins", "urn:IEEE-1671:2010:HardwareCommon"));
-                    return ((PowerSpecifications.ACLocalType.ConnectorPinsLocalType)(value));
+                    global::System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("ConnectorPins", "urn:IEEE-1671:2010:HardwareCommon"));
+                    return ((PowerSpecifications.ACLocalType.ConnectorPinsLocalType)(element));
                 }
                 set {
                     this.SetElement(System.Xml.Linq.XName.Get("ConnectorPins", "urn:IEEE-1671:2010:HardwareCommon"), value);
@@ -241,8 +241,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             
             public string Description {
                 get {
-                    global::System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Description", "urn:IEEE-1671:2010:HardwareCommon"));
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                    global::System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Description", "urn:IEEE-1671:2010:HardwareCommon"));
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
                 }
                 // The setter checks against NonBlankString.TypeDefinition before writing, and the
                 // getter does not. A value read from loaded XML is therefore never checked on
@@ -259,11 +259,11 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             /// </summary>
             public double? phase {
                 get {
-                    global::System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("phase", ""));
-                    if ((value == null)) {
+                    global::System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("phase", ""));
+                    if ((attribute == null)) {
                         return null;
                     }
-                    return ((double?)(global::Xml.Schema.Linq.XTypedServices.ParseValue<double>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                    return ((double?)(global::Xml.Schema.Linq.XTypedServices.ParseValue<double>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
                 }
                 set {
                     // The value is written with the xs:double datatype, for example 120.0 is
@@ -355,8 +355,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
                     // order child elements, while its parents return the default model. It runs
                     // after BuildElementDictionary, though neither step reads what the other
                     // writes.
-                    global::Xml.Schema.Linq.ContentModelEntity[] edmlist1 = new global::Xml.Schema.Linq.ContentModelEntity[1] { new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ConnectorPin", "urn:IEEE-1671:2010:HardwareCommon")) };
-                    contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(edmlist1);
+                    global::Xml.Schema.Linq.ContentModelEntity[] cmEntityList = new global::Xml.Schema.Linq.ContentModelEntity[1] { new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ConnectorPin", "urn:IEEE-1671:2010:HardwareCommon")) };
+                    contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(cmEntityList);
                 }
 
                 public ConnectorPinsLocalType() {}
@@ -460,8 +460,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             /// </summary>
             public urn.IEEE.Item1671.Item2010.Common.Limit Voltage {
                 get {
-                    global::System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Voltage", "urn:IEEE-1671:2010:HardwareCommon"));
-                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(value));
+                    global::System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Voltage", "urn:IEEE-1671:2010:HardwareCommon"));
+                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(element));
                 }
                 set {
                     this.SetElement(System.Xml.Linq.XName.Get("Voltage", "urn:IEEE-1671:2010:HardwareCommon"), value);
@@ -470,8 +470,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             
             public urn.IEEE.Item1671.Item2010.Common.Limit Amperage {
                 get {
-                    global::System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Amperage", "urn:IEEE-1671:2010:HardwareCommon"));
-                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(value));
+                    global::System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Amperage", "urn:IEEE-1671:2010:HardwareCommon"));
+                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(element));
                 }
                 set {
                     this.SetElement(System.Xml.Linq.XName.Get("Amperage", "urn:IEEE-1671:2010:HardwareCommon"), value);
@@ -480,8 +480,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             
             public urn.IEEE.Item1671.Item2010.Common.Limit PowerDraw {
                 get {
-                    global::System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("PowerDraw", "urn:IEEE-1671:2010:HardwareCommon"));
-                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(value));
+                    global::System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("PowerDraw", "urn:IEEE-1671:2010:HardwareCommon"));
+                    return ((urn.IEEE.Item1671.Item2010.Common.Limit)(element));
                 }
                 set {
                     this.SetElement(System.Xml.Linq.XName.Get("PowerDraw", "urn:IEEE-1671:2010:HardwareCommon"), value);
@@ -494,8 +494,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             /// </summary>
             public PowerSpecifications.DCLocalType.ConnectorPinsLocalType ConnectorPins {
                 get {
-                    global::System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("ConnectorPins", "urn:IEEE-1671:2010:HardwareCommon"));
-                    return ((PowerSpecifications.DCLocalType.ConnectorPinsLocalType)(value));
+                    global::System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("ConnectorPins", "urn:IEEE-1671:2010:HardwareCommon"));
+                    return ((PowerSpecifications.DCLocalType.ConnectorPinsLocalType)(element));
                 }
                 set {
                     this.SetElement(System.Xml.Linq.XName.Get("ConnectorPins", "urn:IEEE-1671:2010:HardwareCommon"), value);
@@ -504,8 +504,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             
             public string Description {
                 get {
-                    global::System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Description", "urn:IEEE-1671:2010:HardwareCommon"));
-                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                    global::System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Description", "urn:IEEE-1671:2010:HardwareCommon"));
+                    return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
                 }
                 // Same validate-on-write, parse-as-string-on-read split as the AC Description.
                 set {
@@ -519,11 +519,11 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             /// </summary>
             public double? polarity {
                 get {
-                    global::System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("polarity", ""));
-                    if ((value == null)) {
+                    global::System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("polarity", ""));
+                    if ((attribute == null)) {
                         return null;
                     }
-                    return ((double?)(global::Xml.Schema.Linq.XTypedServices.ParseValue<double>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                    return ((double?)(global::Xml.Schema.Linq.XTypedServices.ParseValue<double>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
                 }
                 set {
                     this.SetAttribute(System.Xml.Linq.XName.Get("polarity", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -536,11 +536,11 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
             /// </summary>
             public double? ripple {
                 get {
-                    global::System.Xml.Linq.XAttribute value = this.Attribute(System.Xml.Linq.XName.Get("ripple", ""));
-                    if ((value == null)) {
+                    global::System.Xml.Linq.XAttribute attribute = this.Attribute(System.Xml.Linq.XName.Get("ripple", ""));
+                    if ((attribute == null)) {
                         return null;
                     }
-                    return ((double?)(global::Xml.Schema.Linq.XTypedServices.ParseValue<double>(value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
+                    return ((double?)(global::Xml.Schema.Linq.XTypedServices.ParseValue<double>(attribute, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype)));
                 }
                 set {
                     this.SetAttribute(System.Xml.Linq.XName.Get("ripple", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -618,8 +618,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
                     // Same sequence model as the AC ConnectorPinsLocalType. The two nested types
                     // share a name and content but are separate classes, so a change to one must
                     // be copied to the other.
-                    global::Xml.Schema.Linq.ContentModelEntity[] edmlist1 = new global::Xml.Schema.Linq.ContentModelEntity[1] { new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ConnectorPin", "urn:IEEE-1671:2010:HardwareCommon")) };
-                    contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(edmlist1);
+                    global::Xml.Schema.Linq.ContentModelEntity[] cmEntityList = new global::Xml.Schema.Linq.ContentModelEntity[1] { new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ConnectorPin", "urn:IEEE-1671:2010:HardwareCommon")) };
+                    contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(cmEntityList);
                 }
 
                 public ConnectorPinsLocalType() {}

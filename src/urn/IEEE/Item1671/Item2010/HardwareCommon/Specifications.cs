@@ -249,9 +249,9 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
                 BuildElementDictionary();
                 // The content model is a sequence holding a single named entry, Certification,
                 // which fixes the order children are written in when elements are added.
-                Xml.Schema.Linq.ContentModelEntity[] contentModelAll = new Xml.Schema.Linq.ContentModelEntity[1];
-                contentModelAll[0] = new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("Certification", "urn:IEEE-1671:2010:HardwareCommon"));
-                contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(contentModelAll);
+                Xml.Schema.Linq.ContentModelEntity[] cmEntityList = new Xml.Schema.Linq.ContentModelEntity[1];
+                cmEntityList[0] = new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("Certification", "urn:IEEE-1671:2010:HardwareCommon"));
+                contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(cmEntityList);
             }
 
             private static void BuildElementDictionary() {

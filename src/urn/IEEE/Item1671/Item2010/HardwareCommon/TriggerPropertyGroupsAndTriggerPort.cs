@@ -53,8 +53,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             {
                 // Detection is required by the schema (minOccurs 1). The value is read through the
                 // DetectionType explicit conversion below.
-                XElement value = GetElement(XName.Get("Detection", "urn:IEEE-1671:2010:HardwareCommon"));
-                return (DetectionType)value;
+                XElement element = GetElement(XName.Get("Detection", "urn:IEEE-1671:2010:HardwareCommon"));
+                return (DetectionType)element;
             }
             set
             {
@@ -73,8 +73,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
             {
                 // MinPulseWidth is required (minOccurs 1). It converts through the
                 // MinPulseWidthType explicit operator.
-                XElement value = GetElement(XName.Get("MinPulseWidth", "urn:IEEE-1671:2010:HardwareCommon"));
-                return (MinPulseWidthType)value;
+                XElement element = GetElement(XName.Get("MinPulseWidth", "urn:IEEE-1671:2010:HardwareCommon"));
+                return (MinPulseWidthType)element;
             }
             set
             {
@@ -660,8 +660,8 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
         {
             get
             {
-                XElement value = GetElement(XName.Get("Description", "urn:IEEE-1671:2010:HardwareCommon"));
-                return XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+                XElement element = GetElement(XName.Get("Description", "urn:IEEE-1671:2010:HardwareCommon"));
+                return XTypedServices.ParseValue<string>(element, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
             }
             set
             {

@@ -89,8 +89,8 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
                 // The qualified name, namespace included, must match the content-model and
                 // dictionary entries exactly. A FacilitiesRequirements child in another namespace
                 // is not found by this getter.
-                System.Xml.Linq.XElement i = GetElement(System.Xml.Linq.XName.Get("FacilitiesRequirements", "urn:IEEE-1671:2010:TestEquipment"));
-                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.FacilitiesRequirements)(i));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("FacilitiesRequirements", "urn:IEEE-1671:2010:TestEquipment"));
+                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.FacilitiesRequirements)(element));
             }
             set {
                 // The setter uses the same XName as the getter. Changing one without the other
@@ -101,8 +101,8 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
         
         public ControllersLocalType Controllers {
             get {
-                System.Xml.Linq.XElement i = GetElement(System.Xml.Linq.XName.Get("Controllers", "urn:IEEE-1671:2010:TestEquipment"));
-                return ((ControllersLocalType)(i));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("Controllers", "urn:IEEE-1671:2010:TestEquipment"));
+                return ((ControllersLocalType)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("Controllers", "urn:IEEE-1671:2010:TestEquipment"), value);
@@ -111,8 +111,8 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
         
         public Software Software {
             get {
-                System.Xml.Linq.XElement i = GetElement(System.Xml.Linq.XName.Get("Software", "urn:IEEE-1671:2010:TestEquipment"));
-                return ((Software)(i));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("Software", "urn:IEEE-1671:2010:TestEquipment"));
+                return ((Software)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("Software", "urn:IEEE-1671:2010:TestEquipment"), value);
@@ -121,8 +121,8 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
         
         public Paths Paths {
             get {
-                System.Xml.Linq.XElement i = GetElement(System.Xml.Linq.XName.Get("Paths", "urn:IEEE-1671:2010:TestEquipment"));
-                return ((Paths)(i));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("Paths", "urn:IEEE-1671:2010:TestEquipment"));
+                return ((Paths)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("Paths", "urn:IEEE-1671:2010:TestEquipment"), value);
@@ -135,8 +135,8 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
         /// </summary>
         public urn.IEEE.Item1671.Item2010.HardwareCommon.Specifications Specifications {
             get {
-                System.Xml.Linq.XElement i = GetElement(System.Xml.Linq.XName.Get("Specifications", "urn:IEEE-1671:2010:TestEquipment"));
-                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Specifications)(i));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("Specifications", "urn:IEEE-1671:2010:TestEquipment"));
+                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Specifications)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("Specifications", "urn:IEEE-1671:2010:TestEquipment"), value);
@@ -149,8 +149,8 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
         /// </summary>
         public urn.IEEE.Item1671.Item2010.HardwareCommon.Resources Resources {
             get {
-                System.Xml.Linq.XElement i = GetElement(System.Xml.Linq.XName.Get("Resources", "urn:IEEE-1671:2010:TestEquipment"));
-                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Resources)(i));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("Resources", "urn:IEEE-1671:2010:TestEquipment"));
+                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Resources)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("Resources", "urn:IEEE-1671:2010:TestEquipment"), value);
@@ -163,8 +163,8 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
         /// </summary>
         public urn.IEEE.Item1671.Item2010.HardwareCommon.Switching Switching {
             get {
-                System.Xml.Linq.XElement i = GetElement(System.Xml.Linq.XName.Get("Switching", "urn:IEEE-1671:2010:TestEquipment"));
-                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Switching)(i));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("Switching", "urn:IEEE-1671:2010:TestEquipment"));
+                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Switching)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("Switching", "urn:IEEE-1671:2010:TestEquipment"), value);
@@ -177,8 +177,8 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
         /// </summary>
         public urn.IEEE.Item1671.Item2010.HardwareCommon.Capabilities Capabilities {
             get {
-                System.Xml.Linq.XElement i = GetElement(System.Xml.Linq.XName.Get("Capabilities", "urn:IEEE-1671:2010:TestEquipment"));
-                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Capabilities)(i));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("Capabilities", "urn:IEEE-1671:2010:TestEquipment"));
+                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Capabilities)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("Capabilities", "urn:IEEE-1671:2010:TestEquipment"), value);
@@ -187,8 +187,8 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
         
         public TerminalBlocksLocalType TerminalBlocks {
             get {
-                System.Xml.Linq.XElement i = GetElement(System.Xml.Linq.XName.Get("TerminalBlocks", "urn:IEEE-1671:2010:TestEquipment"));
-                return ((TerminalBlocksLocalType)(i));
+                System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("TerminalBlocks", "urn:IEEE-1671:2010:TestEquipment"));
+                return ((TerminalBlocksLocalType)(element));
             }
             set {
                 SetElement(System.Xml.Linq.XName.Get("TerminalBlocks", "urn:IEEE-1671:2010:TestEquipment"), value);
@@ -546,8 +546,8 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
                         // Must use the TestEquipment-namespace name, as in the content model and
                         // dictionary. The HardwareCommon Interface is a different name and is not
                         // found here.
-                        System.Xml.Linq.XElement i = GetElement(System.Xml.Linq.XName.Get("Interface", "urn:IEEE-1671:2010:TestEquipment"));
-                        return ((urn.IEEE.Item1671.Item2010.Common.Interface)(i));
+                        System.Xml.Linq.XElement element = GetElement(System.Xml.Linq.XName.Get("Interface", "urn:IEEE-1671:2010:TestEquipment"));
+                        return ((urn.IEEE.Item1671.Item2010.Common.Interface)(element));
                     }
                     set {
                         SetElement(System.Xml.Linq.XName.Get("Interface", "urn:IEEE-1671:2010:TestEquipment"), value);

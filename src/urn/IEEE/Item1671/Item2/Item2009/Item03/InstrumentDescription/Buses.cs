@@ -25,11 +25,11 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         /// </summary>
         public double plus_12 {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("plus_12", ""));
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("plus_12", ""));
                 // No null check comes before ParseValue here, unlike the int? accessors of
                 // VXITriggerLines. The result type double has no way to report a missing attribute
                 // as null.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 // The setter writes with the same xs:double datatype the getter parses with, so a
@@ -40,8 +40,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         
         public double plus_24 {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("plus_24", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("plus_24", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("plus_24", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -50,8 +50,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         
         public double plus_5_standby {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("plus_5_standby", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("plus_5_standby", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("plus_5_standby", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -60,8 +60,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         
         public double plus_5 {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("plus_5", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("plus_5", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("plus_5", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -70,8 +70,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         
         public double minus_12 {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("minus_12", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("minus_12", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("minus_12", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -80,8 +80,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         
         public double minus_24 {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("minus_24", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("minus_24", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("minus_24", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -90,8 +90,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         
         public double minus_2 {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("minus_2", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("minus_2", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("minus_2", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
@@ -103,8 +103,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
                 // The C# name drops the dot, but the attribute read here is "minus_5.2". An
                 // identifier cannot hold a dot, so renaming the property leaves the XML name
                 // alone, while editing this string changes the document format.
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("minus_5.2", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("minus_5.2", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<double>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Double).Datatype);
             }
             set {
                 // This must use the same "minus_5.2" name as the getter, or a value written here
@@ -177,9 +177,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         
         public System.Nullable<int> source {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("source", ""));
-                // att and @att name the same local variable. The @ prefix only permits
-                // keyword-like names and does not create a second variable.
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("source", ""));
                 if ((att == null)) {
                     // An absent attribute returns a null int? before ParseValue is reached, so
                     // callers can tell "not given" apart from 0.
@@ -187,7 +185,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
                 }
                 // XmlTypeCode.Int is xs:int, a 32-bit signed integer, which matches the range of
                 // C# int.
-                return Xml.Schema.Linq.XTypedServices.ParseValue<int>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<int>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype);
             }
             set {
                 // A value of type int? is handed to SetAttribute with the xs:int datatype, the
@@ -198,11 +196,11 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         
         public System.Nullable<int> sense {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("sense", ""));
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("sense", ""));
                 if ((att == null)) {
                     return new global::System.Nullable<int>();
                 }
-                return Xml.Schema.Linq.XTypedServices.ParseValue<int>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype);
+                return Xml.Schema.Linq.XTypedServices.ParseValue<int>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("sense", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Int).Datatype);
@@ -354,8 +352,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         /// </summary>
         public bool supportsDHCP {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("supportsDHCP", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<bool>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("supportsDHCP", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<bool>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("supportsDHCP", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Boolean).Datatype);
@@ -482,7 +480,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
                 // The element name uses the InstrumentDescription namespace even though its type,
                 // VersionIdentifier, belongs to the HardwareCommon namespace. A lookup under the
                 // HardwareCommon namespace would not match this child.
-                global::System.Xml.Linq.XElement @el = base.GetElement(global::System.Xml.Linq.XName.Get("Version", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
+                global::System.Xml.Linq.XElement el = base.GetElement(global::System.Xml.Linq.XName.Get("Version", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
                 return ((global::urn.IEEE.Item1671.Item2010.HardwareCommon.VersionIdentifier)(el));
             }
             set {
@@ -609,8 +607,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         /// </summary>
         public string LXIVersion {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("LXIVersion", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("LXIVersion", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("LXIVersion", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -623,8 +621,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         /// </summary>
         public string @class {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("class", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("class", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("class", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -682,8 +680,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         /// </summary>
         public string vendorID {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("vendorID", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("vendorID", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("vendorID", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
@@ -696,8 +694,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         /// </summary>
         public string deviceID {
             get {
-                global::System.Xml.Linq.XAttribute @att = base.Attribute(global::System.Xml.Linq.XName.Get("deviceID", ""));
-                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(@att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XAttribute att = base.Attribute(global::System.Xml.Linq.XName.Get("deviceID", ""));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(att, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 this.SetAttribute(global::System.Xml.Linq.XName.Get("deviceID", ""), value, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);

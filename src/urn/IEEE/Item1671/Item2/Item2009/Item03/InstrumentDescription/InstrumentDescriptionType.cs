@@ -93,8 +93,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
             get {
                 // The element is looked up by this qualified name in the InstrumentDescription
                 // namespace. A Buses element in any other namespace is not found here.
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Buses", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
-                return ((InstrumentDescriptionType.BusesLocalType)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Buses", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
+                return ((InstrumentDescriptionType.BusesLocalType)(element));
             }
             set {
                 // The name and namespace must match entry 18 of the content model and the Buses
@@ -112,8 +112,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         ///</remarks>
         public InstrumentDescriptionType.PowerOnDefaultsLocalType PowerOnDefaults {
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("PowerOnDefaults", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
-                return ((InstrumentDescriptionType.PowerOnDefaultsLocalType)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("PowerOnDefaults", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
+                return ((InstrumentDescriptionType.PowerOnDefaultsLocalType)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("PowerOnDefaults", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), value);
@@ -130,8 +130,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
             // Paths is projected as the TestEquipment Paths class, but the XML element it reads is
             // qualified with the InstrumentDescription namespace.
             get {
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Paths", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
-                return ((urn.IEEE.Item1671.Item2010.TestEquipment.Paths)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Paths", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
+                return ((urn.IEEE.Item1671.Item2010.TestEquipment.Paths)(element));
             }
             set {
                 // This writes under the InstrumentDescription namespace, matching entry 20 of the
@@ -150,8 +150,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
             get {
                 // The Specifications class comes from HardwareCommon, but the element name is
                 // qualified with InstrumentDescription, as in entry 21.
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Specifications", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
-                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Specifications)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Specifications", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
+                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Specifications)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("Specifications", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), value);
@@ -168,8 +168,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
             get {
                 // The element name is qualified with InstrumentDescription, as in entry 22,
                 // although the projected class is from HardwareCommon.
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Resources", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
-                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Resources)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Resources", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
+                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Resources)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("Resources", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), value);
@@ -186,8 +186,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
             get {
                 // The element name is qualified with InstrumentDescription, as in entry 23,
                 // although the projected class is from HardwareCommon.
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Switching", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
-                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Switching)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Switching", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
+                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Switching)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("Switching", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), value);
@@ -204,8 +204,8 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
             get {
                 // The element name is qualified with InstrumentDescription, as in entry 24,
                 // although the projected class is from HardwareCommon.
-                System.Xml.Linq.XElement value = this.GetElement(System.Xml.Linq.XName.Get("Capabilities", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
-                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Capabilities)(value));
+                System.Xml.Linq.XElement element = this.GetElement(System.Xml.Linq.XName.Get("Capabilities", "urn:IEEE-1671.2:2009.03:InstrumentDescription"));
+                return ((urn.IEEE.Item1671.Item2010.HardwareCommon.Capabilities)(element));
             }
             set {
                 this.SetElement(System.Xml.Linq.XName.Get("Capabilities", "urn:IEEE-1671.2:2009.03:InstrumentDescription"), value);
