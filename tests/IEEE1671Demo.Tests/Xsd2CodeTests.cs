@@ -15,7 +15,7 @@ namespace IEEE1671Demo.Tests
     // The Xsd2Code classes of 003: Serialize/Deserialize/SaveToFile/LoadFromFile/Clone.
     public class Xsd2CodeTests
     {
-        public static TheoryData<Type> Nine => new TheoryData<Type> {
+        public static TheoryData<Type> DocumentClasses => new TheoryData<Type> {
             typeof(WorkOrderMaintenanceLevel), typeof(UUTDoc), typeof(IEEE1671_2011.TestDescription.UUTTestData),
             typeof(Trigger), typeof(Item), typeof(RepeatedItem), typeof(Resource), typeof(TAD), typeof(TSI) };
 
@@ -63,7 +63,7 @@ namespace IEEE1671Demo.Tests
             finally { File.Delete(file); }
         }
 
-        [Theory, MemberData(nameof(Nine))]
+        [Theory, MemberData(nameof(DocumentClasses))]
         public void EachClass_SerializesDeserializesSavesLoadsAndClones(Type t)
         {
             object o = Activator.CreateInstance(t);
@@ -82,7 +82,7 @@ namespace IEEE1671Demo.Tests
             Assert.Equal(xml, Call(t, "Serialize", clone));
         }
 
-        [Theory, MemberData(nameof(Nine))]
+        [Theory, MemberData(nameof(DocumentClasses))]
         public void TryForms_ReturnFalseAndHandOutException_OnBadInput(Type t)
         {
             foreach (var (method, arg) in new[] { ("Deserialize", "<broken"), ("LoadFromFile", Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml")) })

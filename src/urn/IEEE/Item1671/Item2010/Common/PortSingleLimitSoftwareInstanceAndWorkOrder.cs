@@ -6,7 +6,6 @@ namespace urn.IEEE.Item1671.Item2010.Common {
     using System.Xml.Schema;
     using System.Xml.Linq;
     using System.ComponentModel;
-    using Switch = System.Diagnostics.Switch;
     using Xml.Schema.Linq;
     using Xml.Schema.Linq.Extensions;
     using LinqToXsdTypeManager = global::urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription.LinqToXsdTypeManager;

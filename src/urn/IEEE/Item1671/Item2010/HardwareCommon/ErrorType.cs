@@ -3,7 +3,6 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using Switch = System.Diagnostics.Switch;
     using Xml.Schema.Linq;
     using Xml.Schema.Linq.Extensions;
     
