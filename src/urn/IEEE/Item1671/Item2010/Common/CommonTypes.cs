@@ -138,9 +138,7 @@ namespace urn.IEEE.Item1671.Item2010.Common {
         
         private static void BuildElementDictionary() {
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Description", "urn:IEEE-1671:2010:Common"), typeof(string));
-            // Identification is registered with typeof(void) as it stands; the shown code gives it
-            // no typed property.
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("Identification", "urn:IEEE-1671:2010:Common"), typeof(void));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("Identification", "urn:IEEE-1671:2010:Common"), typeof(urn.IEEE.Item1671.Item2010.Common.ItemDescription.IdentificationLocalType));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Extension", "urn:IEEE-1671:2010:Common"), typeof(urn.IEEE.Item1671.Item2010.Common.Extension));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Pins", "urn:IEEE-1671:2010:Common"), typeof(Connector.PinsLocalType));
         }

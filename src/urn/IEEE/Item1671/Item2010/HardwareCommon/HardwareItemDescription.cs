@@ -353,9 +353,7 @@ namespace urn.IEEE.Item1671.Item2010.HardwareCommon
         private static void BuildElementDictionary()
         {
             localElementDictionary.Add(XName.Get("Description", "urn:IEEE-1671:2010:Common"), typeof(System.String));
-            // Identification maps to void rather than a typed class, so it is listed for content
-            // ordering but not wrapped in a typed object by this dictionary.
-            localElementDictionary.Add(XName.Get("Identification", "urn:IEEE-1671:2010:Common"), typeof(void));
+            localElementDictionary.Add(XName.Get("Identification", "urn:IEEE-1671:2010:Common"), typeof(urn.IEEE.Item1671.Item2010.Common.ItemDescription.IdentificationLocalType));
             localElementDictionary.Add(XName.Get("Extension", "urn:IEEE-1671:2010:Common"), typeof(urn.IEEE.Item1671.Item2010.Common.Extension));
             localElementDictionary.Add(XName.Get("Interface", "urn:IEEE-1671:2010:HardwareCommon"), typeof(urn.IEEE.Item1671.Item2010.Common.PhysicalInterface));
             localElementDictionary.Add(XName.Get("Components", "urn:IEEE-1671:2010:HardwareCommon"), typeof(ComponentsLocalType));

@@ -193,7 +193,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
         /// </summary>
         private static void BuildElementDictionary() {
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Description", "urn:IEEE-1671:2010:Common"), typeof(string));
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Identification", "urn:IEEE-1671:2010:Common"), typeof(void));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Identification", "urn:IEEE-1671:2010:Common"), typeof(urn.IEEE.Item1671.Item2010.Common.ItemDescription.IdentificationLocalType));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Extension", "urn:IEEE-1671:2010:Common"), typeof(urn.IEEE.Item1671.Item2010.Common.Extension));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("OperatingSystems", "urn:IEEE-1671:2010:TestEquipment"), typeof(OperatingSystemsLocalType));
             localElementDictionary.Add(global::System.Xml.Linq.XName.Get("VideoCapabilities", "urn:IEEE-1671:2010:TestEquipment"), typeof(VideoCapabilitiesLocalType));
@@ -403,7 +403,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
                 
                 private static void BuildElementDictionary() {
                     localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Description", "urn:IEEE-1671:2010:Common"), typeof(string));
-                    localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Identification", "urn:IEEE-1671:2010:Common"), typeof(void));
+                    localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Identification", "urn:IEEE-1671:2010:Common"), typeof(urn.IEEE.Item1671.Item2010.Common.ItemDescription.IdentificationLocalType));
                     localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Extension", "urn:IEEE-1671:2010:Common"), typeof(urn.IEEE.Item1671.Item2010.Common.Extension));
                     localElementDictionary.Add(global::System.Xml.Linq.XName.Get("OperatingSystemUpdates", "urn:IEEE-1671:2010:TestEquipment"), typeof(OperatingSystemUpdatesLocalType));
                 }

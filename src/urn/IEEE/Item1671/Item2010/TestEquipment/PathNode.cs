@@ -102,7 +102,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
         
         private static void BuildElementDictionary() {
             // Dictionary.Add throws on a repeated key, so each name may appear only once.
-            localElementDictionary.Add(XName.Get("Path", "urn:IEEE-1671:2010:HardwareCommon"), typeof(void));
+            localElementDictionary.Add(XName.Get("Path", "urn:IEEE-1671:2010:HardwareCommon"), typeof(urn.IEEE.Item1671.Item2010.HardwareCommon.NetworkNode.PathLocalType));
             localElementDictionary.Add(XName.Get("Description", "urn:IEEE-1671:2010:HardwareCommon"), typeof(string));
             localElementDictionary.Add(XName.Get("Extension", "urn:IEEE-1671:2010:HardwareCommon"), typeof(urn.IEEE.Item1671.Item2010.Common.Extension));
         }

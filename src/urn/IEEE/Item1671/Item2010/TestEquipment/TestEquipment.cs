@@ -247,7 +247,7 @@ namespace urn.IEEE.Item1671.Item2010.TestEquipment {
         /// </summary>
         private static void BuildElementDictionary() {
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Description", "urn:IEEE-1671:2010:Common"), typeof(string));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("Identification", "urn:IEEE-1671:2010:Common"), typeof(void));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("Identification", "urn:IEEE-1671:2010:Common"), typeof(urn.IEEE.Item1671.Item2010.Common.ItemDescription.IdentificationLocalType));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Extension", "urn:IEEE-1671:2010:Common"), typeof(urn.IEEE.Item1671.Item2010.Common.Extension));
             // This is Interface in the HardwareCommon namespace, typed as
             // Common.PhysicalInterface. It is a different qualified name from the

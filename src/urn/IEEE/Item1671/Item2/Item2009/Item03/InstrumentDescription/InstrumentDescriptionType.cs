@@ -336,7 +336,7 @@ namespace urn.IEEE.Item1671.Item2.Item2009.Item03.InstrumentDescription {
         /// </summary>
         private static void BuildElementDictionary() {
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Description", "urn:IEEE-1671:2010:Common"), typeof(string));
-            localElementDictionary.Add(System.Xml.Linq.XName.Get("Identification", "urn:IEEE-1671:2010:Common"), typeof(void));
+            localElementDictionary.Add(System.Xml.Linq.XName.Get("Identification", "urn:IEEE-1671:2010:Common"), typeof(urn.IEEE.Item1671.Item2010.Common.ItemDescription.IdentificationLocalType));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Extension", "urn:IEEE-1671:2010:Common"), typeof(urn.IEEE.Item1671.Item2010.Common.Extension));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Interface", "urn:IEEE-1671:2010:HardwareCommon"), typeof(urn.IEEE.Item1671.Item2010.Common.PhysicalInterface));
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Components", "urn:IEEE-1671:2010:HardwareCommon"), typeof(void));
